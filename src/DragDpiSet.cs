@@ -1,0 +1,36 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Sets the UI drag threshold to a fixed physical distance, so a drag needs the same finger travel
+/// on any screen density.
+/// </summary>
+public class DragDpiSet : MonoBehaviour
+{
+    private const float inchToCm = 2.54f;
+
+    [SerializeField]
+    private EventSystem eventSystem;
+
+    private float dragThresholdCM = 1.7f;
+
+    private void SetDragThreshold()
+    {
+        if (this.eventSystem != null)
+        {
+            // Despite the name this holds dots per inch; the division by 2.54 below turns it into
+            // dots per centimetre.
+            float dotsPerCm = Screen.dpi;
+            // Screen.dpi is 0 when the device does not report it. Using 1 leaves a threshold of 0
+            // pixels, so any movement starts a drag.
+            if (dotsPerCm == 0.0) dotsPerCm = 1;
+            // Example: at 320 dpi, 1.7 × 320 / 2.54 ≈ 214 pixels.
+            eventSystem.pixelDragThreshold = (int)(this.dragThresholdCM * dotsPerCm / inchToCm);
+        }
+    }
+
+    void Awake()
+    {
+        this.SetDragThreshold();
+    }
+}
