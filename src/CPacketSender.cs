@@ -1,6 +1,6 @@
 using System;
 using FreeNet;
-using Stores;
+using LineCrushGameServer;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
@@ -46,7 +46,7 @@ public static class CPacketSender
        )
     {
         var packet =
-            CPacket.create((short)PROTOCOL.C_DB_REG_REQ);
+            CPacket.create((short)PROTOCOL.REG_REQ);
 
         // Fields go on the wire in push order (Name, High, Mid, Low). Reordering them or changing
         // a type changes the packet layout the server parses.
@@ -283,7 +283,7 @@ public static class CPacketSender
 
 
         var packet =
-            CPacket.create((short)PROTOCOL.C_DB_SDW_MSG_REQ);
+            CPacket.create((short)PROTOCOL.SDW_MSG_REQ);
 
         // The wire order is SN, SDW, Msg, Dress. Msg is the filtered text, not the caller's
         // original.
@@ -300,7 +300,7 @@ public static class CPacketSender
     {
         // This packet carries only the protocol id, with no body.
         var packet =
-            CPacket.create((short)PROTOCOL.C_DB_RANKALL_REQ);
+            CPacket.create((short)PROTOCOL.RANKALL_REQ);
 
         // 전체 랭킹 요청(DB).
         network_manager.send(packet);
@@ -310,7 +310,7 @@ public static class CPacketSender
     {
         var packet =
           CPacket.create(
-             (short)PROTOCOL.C_DB_RANKCITY_REQ
+             (short)PROTOCOL.RANKCITY_REQ
           );
 
         // It sends only the first-level region code of the current character.
@@ -324,7 +324,7 @@ public static class CPacketSender
     {
         var packet =
           CPacket.create(
-             (short)PROTOCOL.C_DB_RANKGU_REQ
+             (short)PROTOCOL.RANKGU_REQ
           );
 
         // Each finer ranking request repeats the coarser codes first (iFirst, then iSecond, then
@@ -341,7 +341,7 @@ public static class CPacketSender
     {
         var packet =
           CPacket.create(
-            (short)PROTOCOL.C_DB_RANKDONG_REQ
+            (short)PROTOCOL.RANKDONG_REQ
          );
         // GetChar() is called again for each field. The values come from whatever character data
         // is current at the moment each push runs.
@@ -362,7 +362,7 @@ public static class CPacketSender
     public static void CHECKMYRANKALL_REQ_SEND()
     {
         var packet =
-            CPacket.create((short)PROTOCOL.C_DB_CHECKMYRANKALL_REQ);
+            CPacket.create((short)PROTOCOL.CHECKMYRANKALL_REQ);
 
         // The rank lookups send the character's ID, not a display name as REG_REQ_SEND and
         // CHECKMYMMR_REQ_SEND do.
@@ -377,7 +377,7 @@ public static class CPacketSender
     {
         var packet =
                CPacket.create(
-               (short)PROTOCOL.C_DB_CHECKMYRANKSI_REQ);
+               (short)PROTOCOL.CHECKMYRANKSI_REQ);
 
         packet.push(XmlDataManager
             .inst().GetChar().ID);
@@ -396,7 +396,7 @@ public static class CPacketSender
     {
         var packet =
             CPacket.create(
-            (short)PROTOCOL.C_DB_CHECKMYRANKDO_REQ);
+            (short)PROTOCOL.CHECKMYRANKDO_REQ);
         // The layout is ID, iFirst, iSecond, matching the region order of RANKGU_REQ_SEND.
         packet.push(XmlDataManager
        .inst().GetChar().ID);
@@ -413,7 +413,7 @@ public static class CPacketSender
     {
         var packet =
             CPacket.create(
-            (short)PROTOCOL.C_DB_CHECKMYRANKDONG_REQ);
+            (short)PROTOCOL.CHECKMYRANKDONG_REQ);
 
         // The layout is ID followed by all three region codes, from coarse to fine.
         packet.push(XmlDataManager
@@ -437,7 +437,7 @@ public static class CPacketSender
     {
         var packet =
             CPacket.create(
-            (short)PROTOCOL.C_DB_FIND_PLAYER_REQ);
+            (short)PROTOCOL.FIND_PLAYER_REG);
 
         // Only the ID is sent. The search area is not part of this packet.
         packet.push(XmlDataManager
@@ -456,7 +456,7 @@ public static class CPacketSender
     {
         var packet =
             CPacket.create(
-            (short)PROTOCOL.C_DB_FIGHT_RESULT_SEND);
+            (short)PROTOCOL.FIGHT_RESULT_REG);
 
         // The wire order is ID, OtherMMr, win, which differs from the parameter order (win,
         // OtherMMr).
@@ -476,7 +476,7 @@ public static class CPacketSender
     public static void FILE_LOAD_ACK_SEND(int SN)
     {
         var packet =
-           CPacket.create((short)PROTOCOL.C_DB_FILE_LOAD_ACK);
+           CPacket.create((short)PROTOCOL.FILE_LOAD_ACK);
 
         // This echoes back the SN the caller received, and nothing else goes in the packet.
         packet.push(SN);
@@ -487,7 +487,7 @@ public static class CPacketSender
     public static void CHECKMYMMR_REQ_SEND(string Name)
     {
         var packet =
-            CPacket.create((short)PROTOCOL.C_DB_CHECKMYMMR_REQ);
+            CPacket.create((short)PROTOCOL.CHECKMYMMR_REQ);
 
         // This takes the name as a parameter rather than reading it from XmlDataManager, so the
         // caller picks whose MMR is looked up.
@@ -498,7 +498,7 @@ public static class CPacketSender
     public static void FIGHTQUIT_REG_SEND(int SN)
     {
         var packet =
-            CPacket.create((short)PROTOCOL.C_DB_FIGHTQUIT_REG_REQ);
+            CPacket.create((short)PROTOCOL.FIGHTQUIT_REG);
         // Only SN is sent, and there is no check here that a fight request is pending.
         packet.push(SN);
 

@@ -26,7 +26,7 @@ public class GirlInfoWindow : MonoBehaviour
         List<ITEMINFO> _iinfo = XmlDataManager.inst().GetChar().Item;
         for (int i = 0; i < _iinfo.Count; i++)
         {
-            if (_iinfo[i].Type == (int)ITEMTYPE.GIRLFRIEND)
+            if (_iinfo[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 SetInfo(_iinfo[i].ItemSN);
                 return;
@@ -74,17 +74,17 @@ public class GirlInfoWindow : MonoBehaviour
                 if (_iinfo[i].ItemSN > m_iDress)
                     m_iDress = _iinfo[i].ItemSN;
             }
-            else if (_iinfo[i].Type == (int)ITEMTYPE.EQUIPMENT)
+            else if (_iinfo[i].Type == (int)ITEMTYPE.BOOTY)
             {
                 ITEMOBJECT _item = ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN);
                 m_fEquipItem += _item.fSDW;
             }
-            else if (_iinfo[i].Type == (int)ITEMTYPE.GIRLFRIEND)
+            else if (_iinfo[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 ITEMOBJECT _item = ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN);
                 m_fGirlFriend += _item.fSDW;
             }
-            else if (_iinfo[i].Type == (int)ITEMTYPE.ENCHANT)
+            else if (_iinfo[i].Type == (int)ITEMTYPE.BOOK)
             {
                 ITEMOBJECT _item = ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN);
                 m_fEnchant += _item.fSDW;

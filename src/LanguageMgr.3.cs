@@ -2,7 +2,7 @@ using UnityEngine;
 /// <summary>
 /// A Unity component holding the game's whole Korean text table, looked up by message number.
 /// </summary>
-public class LanguageMgr : MonoBehaviour {
+public partial class LanguageMgr : MonoBehaviour {
 
 	/// <summary>
 	/// Returns the Korean text for a message number. Every number from 0 through 1855 has its own

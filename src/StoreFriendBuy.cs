@@ -50,7 +50,7 @@ public class StoreFriendBuy : MonoBehaviour
 
         for (int i = 0; i < Item.Count; i++)
         {
-            if (Item[i].Type == (int)ITEMTYPE.GIRL)
+            if (Item[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 // A GIRL entry with serial 0 is removed with no message, and the purchase stops
                 // here rather than going on to buy iIndex.
@@ -80,7 +80,7 @@ public class StoreFriendBuy : MonoBehaviour
                         ITEMINFO CItem = new ITEMINFO();
 
                         CItem.ItemSN = 10;
-                        CItem.Type = (int)ITEMTYPE.GIRL;
+                        CItem.Type = (int)ITEMTYPE.FRIEND;
 
                         XmlDataManager.inst().GetChar().Item.Add(CItem);
 
@@ -159,7 +159,7 @@ public class StoreFriendBuy : MonoBehaviour
 
         for (int i = 0; i < Item.Count; i++)
         {
-            if (Item[i].Type == (int)ITEMTYPE.GIRL)
+            if (Item[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 if (Item[i].ItemSN != 0)
                 {
@@ -190,7 +190,7 @@ public class StoreFriendBuy : MonoBehaviour
 
         for (int i = 0; i < Item.Count; i++)
         {
-            if (Item[i].Type == (int)ITEMTYPE.GIRL)
+            if (Item[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 if (Item[i].ItemSN != 0)
                 {
@@ -218,7 +218,7 @@ public class StoreFriendBuy : MonoBehaviour
 
         for (int i = 0; i < Item.Count; i++)
         {
-            if (Item[i].Type == (int)ITEMTYPE.GIRL)
+            if (Item[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 Item.RemoveAt(i);
                 PlayerPrefs.SetInt("GirlEventBool", (int)0);
