@@ -46,7 +46,8 @@ public static class Scenes
         IEnumerable<Type> rest = typeof(PlayerData).Assembly.GetTypes()
             .Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !first.Contains(t) && !AddedByCode.Contains(t))
             .OrderBy(t => t.Name, StringComparer.Ordinal);
-        Engine.BuildScene(first.Concat(rest), StartInactive);
+        // The Inspector's value read at wake: the fatigue slider runs 0-100, as the "%" text does.
+        Engine.BuildScene(first.Concat(rest), StartInactive, () => Engine.Find<PlayerData>().FatigueSlider.maxValue = 100);
 
         // The Inspector's wiring: the province list and the address dropdowns' value-changed handlers.
         CitySelect city = Engine.Find<CitySelect>();

@@ -154,9 +154,9 @@ namespace UnityEngine
             toDestroy.Clear();
         }
 
-        /// <summary>Builds a scene: one object for each type, populated, then activated in the given order
-        /// except those that start inactive.</summary>
-        public static void BuildScene(IEnumerable<Type> types, ICollection<Type> startInactive)
+        /// <summary>Builds a scene: one object for each type, populated, the inspector's values set, then activated
+        /// in the given order except those that start inactive.</summary>
+        public static void BuildScene(IEnumerable<Type> types, ICollection<Type> startInactive, Action inspector = null)
         {
             var list = new List<Component>();
             foreach (Type t in types)
@@ -168,6 +168,7 @@ namespace UnityEngine
             }
             foreach (Component c in list)
                 Populate(c);
+            inspector?.Invoke();
             foreach (Component c in list)
                 if (!startInactive.Contains(c.GetType()))
                     c.gameObject.SetActive(true);
