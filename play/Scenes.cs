@@ -54,5 +54,8 @@ public static class Scenes
         city.First.onValueChanged += city.OnSecond;
         city.Second.onValueChanged += city.OnThird;
         city.Third.onValueChanged += city.OnLast;
+        // The chat's quest window is the quiz panel; the ranking tutorial opens after registration.
+        Engine.Find<GirlChat>().QuestWindow = Engine.Find<GirlMessage>().gameObject;
+        Engine.Find<DrawMsg>().RankTuto = Engine.Find<Tutorial3>().gameObject;
     }
 }
