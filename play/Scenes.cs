@@ -19,6 +19,7 @@ public static class Scenes
         typeof(MainSelect), typeof(NetFightClick), typeof(RecvServerUser), typeof(RewardBread), typeof(SchaulMgr),
         typeof(SkillManager), typeof(SkillManagerNet), typeof(ToonSceneEnding), typeof(TutoBlind), typeof(TutoBlind1),
         typeof(Tutorial2), typeof(Tutorial3),
+        typeof(MokoMsh), typeof(ToonScene),
     };
 
     /// <summary>Game classes that the game's own code adds at run time instead of placing them in a scene.</summary>
