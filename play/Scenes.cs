@@ -58,5 +58,7 @@ public static class Scenes
         // The chat's quest window is the quiz panel; the ranking tutorial opens after registration.
         Engine.Find<GirlChat>().QuestWindow = Engine.Find<GirlMessage>().gameObject;
         Engine.Find<DrawMsg>().RankTuto = Engine.Find<Tutorial3>().gameObject;
+        // The quit dialog is hidden until the back key opens it.
+        Engine.Find<QuitWindow>().QuitWindowObj.SetActive(false);
     }
 }
