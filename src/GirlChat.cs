@@ -415,9 +415,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					case 1:
 						GetComponent<Image>().color = new Color(0.184f, 0.27f, 0.678f);	// 남색
-						// In this case the friend's name is shown on the player line too, while
-						// the sprite is still the equipped one.
-						Name.text = LanguageMgr.current.GetMsg(1200);
+						Name.text = LanguageMgr.current.GetMsg(4);
 						SpriteImage.sprite = CharInfoSetting.current.GetEquipSprite();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1202);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1210);
