@@ -19,6 +19,7 @@ public static class Scenes
         typeof(MainSelect), typeof(NetFightClick), typeof(RecvServerUser), typeof(RewardBread), typeof(SchaulMgr),
         typeof(SkillManager), typeof(SkillManagerNet), typeof(ToonSceneEnding), typeof(TutoBlind), typeof(TutoBlind1),
         typeof(Tutorial2), typeof(Tutorial3),
+        typeof(MokoMsh), typeof(ToonScene),
     };
 
     /// <summary>Game classes that the game's own code adds at run time instead of placing them in a scene.</summary>
@@ -55,5 +56,10 @@ public static class Scenes
         city.First.onValueChanged += city.OnSecond;
         city.Second.onValueChanged += city.OnThird;
         city.Third.onValueChanged += city.OnLast;
+        // The chat's quest window is the quiz panel; the ranking tutorial opens after registration.
+        Engine.Find<GirlChat>().QuestWindow = Engine.Find<GirlMessage>().gameObject;
+        Engine.Find<DrawMsg>().RankTuto = Engine.Find<Tutorial3>().gameObject;
+        // The quit dialog is hidden until the back key opens it.
+        Engine.Find<QuitWindow>().QuitWindowObj.SetActive(false);
     }
 }
