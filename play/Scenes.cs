@@ -54,5 +54,10 @@ public static class Scenes
         city.First.onValueChanged += city.OnSecond;
         city.Second.onValueChanged += city.OnThird;
         city.Third.onValueChanged += city.OnLast;
+
+        // The schedule panel has seven day slots (its code pairs them with its seven-day plan).
+        SchaulMgr sched = Engine.Find<SchaulMgr>();
+        sched.m_WeekDay = sched.m_WeekDay.Take(7).ToArray();
+        sched.m_WeekDayText = sched.m_WeekDayText.Take(7).ToArray();
     }
 }
