@@ -146,10 +146,13 @@ public static class Program
     static void Set(string path, string value)
     {
         var (c, name) = Member(path);
-        FieldInfo f = c.GetType().GetField(name, Members);
+        int bracket = name.IndexOf('[');
+        FieldInfo f = c.GetType().GetField(bracket < 0 ? name : name.Substring(0, bracket), Members);
         if (f == null)
             throw new ArgumentException("no field " + name + " on " + c.GetType().Name);
         object target = f.GetValue(c);
+        if (bracket >= 0)
+            target = ((IList)target)[int.Parse(name.Substring(bracket + 1).TrimEnd(']'), CultureInfo.InvariantCulture)];
         if (target is InputField input)
             input.text = value;
         else if (target is Text text)
