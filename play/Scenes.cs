@@ -61,5 +61,10 @@ public static class Scenes
         Engine.Find<DrawMsg>().RankTuto = Engine.Find<Tutorial3>().gameObject;
         // The quit dialog is hidden until the back key opens it.
         Engine.Find<QuitWindow>().QuitWindowObj.SetActive(false);
+
+        // The schedule panel has seven day slots (its code pairs them with its seven-day plan).
+        SchaulMgr sched = Engine.Find<SchaulMgr>();
+        sched.m_WeekDay = sched.m_WeekDay.Take(7).ToArray();
+        sched.m_WeekDayText = sched.m_WeekDayText.Take(7).ToArray();
     }
 }
