@@ -23,7 +23,7 @@ public class FightResultBtn : MonoBehaviour {
 
 		// Each stage has its own pair of message ids. Win and lose ids do not follow one fixed
 		// order: 0–32 test !Result first, 33 onward test Result first, and some pairs are swapped
-		// or out of sequence (3, 13/14, 60). Check each case on its own before editing. An index
+		// or out of sequence (3, 60). Check each case on its own before editing. An index
 		// with no case leaves ResultText unchanged.
 		switch(FightManager.m_iFightIndex){
 		case 0:
@@ -117,14 +117,14 @@ public class FightResultBtn : MonoBehaviour {
 				ResultText.text = LanguageMgr.current.GetMsg(357);
 			}
 			break;
-		case 13:
+		case 14:
 			if(!Result){
 				ResultText.text = LanguageMgr.current.GetMsg(360);
 			}else{
 				ResultText.text = LanguageMgr.current.GetMsg(361);
 			}
 			break;
-		case 14:
+		case 13:
 			if(!Result){
 				ResultText.text = LanguageMgr.current.GetMsg(358);
 			}else{
