@@ -864,8 +864,8 @@ public class FightClick : MonoBehaviour
         }
 
 		// The shown amount is money divided by 10000 with a message suffix appended. For example
-		// 30000 shows as "3" followed by that suffix.
-		RewardMONEY.text = RwardData.iRewardMoney * 0.0001f + LanguageMgr.current.GetMsg(1420);
+		// 30000 shows as "3" followed by that suffix (seven digits, as Unity prints a float: 6000 shows "0.6").
+		RewardMONEY.text = (RwardData.iRewardMoney * 0.0001f).ToString("G7") + LanguageMgr.current.GetMsg(1420);
 
         // The line shows special bread (SoBbang) when any is awarded and plain bread otherwise.
         // Only one of the two is ever non-zero in the switch.
