@@ -172,7 +172,7 @@ public class FightTests
     public void TimeoutLosesOnceTheTutorialHasEnded()
     {
         Start();
-        Save.StageClearIndex = 2;
+        Save.StageClearIndex = 13;
         Get<EemySibi>().OnFightStart();
         FightClick tap = ToTapGame();
         tap.OnClick();
@@ -186,30 +186,30 @@ public class FightTests
         Assert.True(tap.ObjLose.activeSelf);
         Assert.False(tap.ObjWin.activeSelf);
         Assert.Equal("0", tap.RewardMONEY.text);
-        Assert.Equal(Msg(336), Get<FightResultBtn>().ResultText.text);
+        Assert.Equal(Msg(358), Get<FightResultBtn>().ResultText.text);
         Assert.Equal(-1, FightManager.m_iFightIndex);
-        Assert.Equal(2, Save.StageClearIndex);
+        Assert.Equal(13, Save.StageClearIndex);
         Assert.Equal(100000, Save.Money);
         Assert.Empty(Engine.Errors);
     }
 
     [Fact]
-    public void AFirstClearPaysAndTheResultWindowSavesAndGivesSibi()
+    public void AFirstClearPaysWithTheJapaneseBonusAndTheResultWindowSavesAndGivesSibi()
     {
-        string dir = Start();
+        string dir = Start(null, SystemLanguage.Japanese);
         Save.STR = 100000;
         Save.Fatigue = 20;
         Save.TutorialEnd = true;
-        Save.StageClearIndex = 13;
+        Save.StageClearIndex = 12;
         Get<EemySibi>().OnFightStart();
         FightClick tap = ToTapGame();
         TapUntilWon(tap);
-        FightResultBtn result = Get<FightResultBtn>();
-        Assert.Equal(Msg(359), result.ResultText.text);
-        Assert.Equal(14, Save.StageClearIndex);
-        Assert.Equal(new[] { 200000, 1, 0 }, new[] { Save.Money, Save.Bread, Save.SoBread });
-        Assert.Equal("10" + Msg(1420), tap.RewardMONEY.text);
-        Assert.Equal("200,000", Get<PlayerData>().GoldTxt.text);
+        Assert.Equal(Msg(357), Get<FightResultBtn>().ResultText.text);
+        Assert.Equal(13, Save.StageClearIndex);
+        // Stage 13's 60000 and 1 bread, in Japanese a tenth of the money and twice the bread.
+        Assert.Equal(new[] { 106000, 2, 0 }, new[] { Save.Money, Save.Bread, Save.SoBread });
+        Assert.Equal("0.6" + Msg(1420), tap.RewardMONEY.text);
+        Assert.Equal("106,000", Get<PlayerData>().GoldTxt.text);
 
         // The newest stage below 33 gives the fatigue tap instead of a booty roll.
         EemySibi sibi = Get<EemySibi>();
@@ -218,8 +218,8 @@ public class FightTests
         Assert.True(sibi.SibiTap.activeSelf);
         Assert.Equal(20, Save.Fatigue);
         string saved = File.ReadAllText(Path.Combine(dir, "XmlData.xml"));
-        Assert.Contains("<StageClearIndex>14</StageClearIndex>", saved);
-        Assert.Contains("<Money>200000</Money>", saved);
+        Assert.Contains("<StageClearIndex>13</StageClearIndex>", saved);
+        Assert.Contains("<Money>106000</Money>", saved);
 
         sibi.OnSibi();
         sibi.OnSibi();
