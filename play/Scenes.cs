@@ -59,6 +59,8 @@ public static class Scenes
         // The chat's quest window is the quiz panel; the ranking tutorial opens after registration.
         Engine.Find<GirlChat>().QuestWindow = Engine.Find<GirlMessage>().gameObject;
         Engine.Find<DrawMsg>().RankTuto = Engine.Find<Tutorial3>().gameObject;
+        // Window 3, which the story fights open (StoryBBang, EemySibi, Tutorial), is the fight panel.
+        Engine.Find<WindowActive>().m_WindowList[3] = Engine.Find<FightManager>().gameObject;
         // The quit dialog is hidden until the back key opens it.
         Engine.Find<QuitWindow>().QuitWindowObj.SetActive(false);
 
