@@ -14,7 +14,7 @@ using UnityEngine.UI;
 /// </summary>
 public static class Program
 {
-    const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+    const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
     public static int Main(string[] args)
     {

@@ -61,6 +61,9 @@ public static class Scenes
         Engine.Find<DrawMsg>().RankTuto = Engine.Find<Tutorial3>().gameObject;
         // Window 3, which the story fights open (StoryBBang, EemySibi, Tutorial), is the fight panel.
         Engine.Find<WindowActive>().m_WindowList[3] = Engine.Find<FightManager>().gameObject;
+        // After the story stages the reward opens Moko's closing talk (MokoMsh) or the ending comic (ToonSceneEnding).
+        Engine.Find<RewardItem>().LastMsg = Engine.Find<MokoMsh>().gameObject;
+        Engine.Find<RewardItem>().LastToon = Engine.Find<ToonSceneEnding>().gameObject;
         // The quit dialog is hidden until the back key opens it.
         Engine.Find<QuitWindow>().QuitWindowObj.SetActive(false);
 
