@@ -194,7 +194,21 @@ public static class Program
                 }
                 else
                     Print("  " + f.Name, v);
+                if (v is GameObject g && g)
+                    ShowRows("  " + f.Name, g.transform);
             }
+    }
+
+    /// <summary>Rows the game added under an object at run time (a list's copies of its prefab): their texts.</summary>
+    static void ShowRows(string label, Transform parent)
+    {
+        for (int i = 0; i < parent.childCount; i++)
+            foreach (Component row in parent.GetChild(i).gameObject.Components)
+                if (row.GetType().Assembly == typeof(PlayerData).Assembly)
+                {
+                    var texts = row.GetType().GetFields(Members).Select(f => Describe(f.GetValue(row) as Text)).Where(t => t != null);
+                    Console.WriteLine(label + " row " + i + ": " + string.Join(" ", texts));
+                }
     }
 
     static void Print(string label, object v)
