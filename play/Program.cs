@@ -63,6 +63,8 @@ public static class Program
             if (!Engine.QuitRequested)
                 Frame();
         }
+        if (!Engine.QuitRequested)
+            Application.Quit();
         Console.WriteLine("quit");
         return 0;
     }

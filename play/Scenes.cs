@@ -7,19 +7,18 @@ using UnityEngine;
 /// <summary>
 /// Stands in for the game's two scenes (engine data that is not here). Scene 0 holds SceneLoader; scene 1 holds one
 /// object for each other MonoBehaviour class of the game, populated by the engine stand-in, PlayerData,
-/// LanguageMgr and ItemManager waking first. The classes in StartInactive open a panel's job in OnEnable: they start inactive and are
-/// opened by command, as the game's buttons open them.
+/// LanguageMgr, ItemManager and WindowActive waking first. The classes in StartInactive open a panel's job in OnEnable:
+/// they start inactive and are opened by command, as the game's buttons open them; the tap games sit in their fight
+/// panels' hidden boxes.
 /// </summary>
 public static class Scenes
 {
     public static readonly Type[] StartInactive =
     {
-        typeof(BookBtnSetting), typeof(BookItemBuy), typeof(DosaEvent), typeof(DressBtnSetting), typeof(FightClick),
-        typeof(FightManager), typeof(FightResultBtn), typeof(FindFight), typeof(GirlChat), typeof(GirlMessage),
-        typeof(MainSelect), typeof(NetFightClick), typeof(RecvServerUser), typeof(RewardBread), typeof(SchaulMgr),
-        typeof(SkillManager), typeof(SkillManagerNet), typeof(ToonSceneEnding), typeof(TutoBlind), typeof(TutoBlind1),
-        typeof(Tutorial2), typeof(Tutorial3),
-        typeof(MokoMsh), typeof(ToonScene),
+        typeof(BookBtnSetting), typeof(BookItemBuy), typeof(DosaEvent), typeof(DressBtnSetting), typeof(FightManager),
+        typeof(FightResultBtn), typeof(FindFight), typeof(GirlChat), typeof(GirlMessage), typeof(MainSelect),
+        typeof(RecvServerUser), typeof(RewardBread), typeof(SchaulMgr), typeof(ToonSceneEnding), typeof(TutoBlind),
+        typeof(TutoBlind1), typeof(Tutorial2), typeof(Tutorial3), typeof(MokoMsh), typeof(ToonScene),
     };
 
     /// <summary>Game classes that the game's own code adds at run time instead of placing them in a scene.</summary>
@@ -43,14 +42,22 @@ public static class Scenes
 
     static void BuildScene1()
     {
-        Type[] first = { typeof(PlayerData), typeof(LanguageMgr), typeof(ItemManager) };
+        // WindowActive wakes before Tutorial, whose Awake may resume a step that opens a window (as its script
+        // execution order would have it).
+        Type[] first = { typeof(PlayerData), typeof(LanguageMgr), typeof(ItemManager), typeof(WindowActive) };
         IEnumerable<Type> rest = typeof(PlayerData).Assembly.GetTypes()
             .Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !first.Contains(t) && !AddedByCode.Contains(t))
             .OrderBy(t => t.Name, StringComparer.Ordinal);
-        // The Inspector's value read at wake: the fatigue slider runs 0-100, as the "%" text does.
-        Engine.BuildScene(first.Concat(rest), StartInactive, () => Engine.Find<PlayerData>().FatigueSlider.maxValue = 100);
+        Engine.BuildScene(first.Concat(rest), StartInactive, Inspector);
+    }
 
-        // The Inspector's wiring: the province list and the address dropdowns' value-changed handlers.
+    /// <summary>The Inspector's values and wiring, set before the objects wake.</summary>
+    static void Inspector()
+    {
+        // The fatigue slider runs 0-100, as the "%" text does.
+        Engine.Find<PlayerData>().FatigueSlider.maxValue = 100;
+
+        // The province list and the address dropdowns' value-changed handlers.
         CitySelect city = Engine.Find<CitySelect>();
         city.First.AddOptions(CitySelect.GetFirstList());
         city.First.onValueChanged += city.OnSecond;
@@ -66,10 +73,38 @@ public static class Scenes
         Engine.Find<RewardItem>().LastToon = Engine.Find<ToonSceneEnding>().gameObject;
         // The quit dialog is hidden until the back key opens it.
         Engine.Find<QuitWindow>().QuitWindowObj.SetActive(false);
+        // The fight panel's box, hidden until the dialogue's last step, holds the tap game and its skill bar;
+        // the online fight's view, hidden until the talk ends, holds the online tap game and its skill bar.
+        Into(Engine.Find<FightManager>().FightBox, Engine.Find<FightClick>(), Engine.Find<SkillManager>());
+        Into(Engine.Find<FindFight>().FightingObj, Engine.Find<NetFightClick>(), Engine.Find<SkillManagerNet>());
 
         // The schedule panel has seven day slots (its code pairs them with its seven-day plan).
         SchaulMgr sched = Engine.Find<SchaulMgr>();
         sched.m_WeekDay = sched.m_WeekDay.Take(7).ToArray();
         sched.m_WeekDayText = sched.m_WeekDayText.Take(7).ToArray();
+        // Its start button opens the week's confirm window.
+        sched.MainSelectWin = Engine.Find<MainSelect>().gameObject;
+        // The nine part-time jobs' day pay and fatigue, as their texts state them (messages 698-721).
+        int[] pay = { 40000, 50000, 70000, 100000, 150000, 200000, 200000, 300000, 500000 };
+        int[] fatigue = { 10, 15, 20, 20, 15, 20, 10, 15, 50 };
+        for (int i = 0; i < pay.Length; i++)
+        {
+            AlbaText job = sched.AlbaReward[i];
+            job.iIndex = i;
+            job.iDayGold = job.iMaxDayGold = pay[i];
+            job.iFiro = fatigue[i];
+        }
+        // After the week the event counters open the event shop and the random bread, which closes itself.
+        sched.Reward[1] = Engine.Find<DosaEvent>().gameObject;
+        sched.Reward[0] = Engine.Find<RewardBread>().gameObject;
+        Engine.Find<RewardBread>().m_Window = Engine.Find<RewardBread>().gameObject;
+    }
+
+    /// <summary>Places the components' objects in a box that starts hidden.</summary>
+    static void Into(GameObject box, params Component[] parts)
+    {
+        box.SetActive(false);
+        foreach (Component c in parts)
+            c.transform.SetParent(box.transform);
     }
 }

@@ -19,13 +19,12 @@ public class FightTests
         }
     }
 
-    /// <summary>Opens the fight panel, clicks through the dialogue into the tap game, opens it as FightBox would.</summary>
+    /// <summary>Opens the fight panel and clicks through the dialogue into the tap game.</summary>
     static FightClick ToTapGame()
     {
         Open<FightManager>();
         for (int i = 0; i < 4; i++)
             Get<FightManager>().OnClickNext();
-        Open<FightClick>();
         return Get<FightClick>();
     }
 
@@ -252,7 +251,6 @@ public class FightTests
         Assert.Contains("<Toon1>2</Toon1>", File.ReadAllText(Path.Combine(dir, "XmlData.xml")));
 
         // The replay: no pay, no second story step, the same booty is not given twice.
-        Get<FightClick>().gameObject.SetActive(false);
         Get<FightManager>().gameObject.SetActive(false);
         Get<FightManager>().SetFightIdx(10);
         FightClick tap = ToTapGame();
@@ -279,7 +277,6 @@ public class FightTests
         Save.StageClearIndex = 3;
         Get<EemySibi>().OnFightStart();
         FightClick tap = ToTapGame();
-        Open<SkillManager>();
         SkillManager skills = Get<SkillManager>();
         Assert.Equal(new[] { true, false, false }, new[] { skills.Skill1.interactable, skills.Skill2.interactable, skills.Skill3.interactable });
         float timer = tap.m_fTimer;

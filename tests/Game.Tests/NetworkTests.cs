@@ -199,7 +199,6 @@ public class NetworkTests : IDisposable
         find.OnTalkClick();
         Assert.True(find.FightingObj.activeSelf);
 
-        GameHost.Open<NetFightClick>();
         NetFightClick tap = GameHost.Get<NetFightClick>();
         NetFightResult result = GameHost.Get<NetFightResult>();
         GameHost.Wait(0.6f);
@@ -207,8 +206,9 @@ public class NetworkTests : IDisposable
         Assert.Equal("10", result.ResultText.text);
         GameHost.Until(() => GameHost.Save.mmr == 1010);
 
-        tap.gameObject.SetActive(false);
-        tap.gameObject.SetActive(true);
+        find.OnFightStart();
+        find.OnTalkClick();
+        find.OnTalkClick();
         GameHost.Wait(10.1f);
         GameHost.Until(() => result.ResultWinText.text == "패배");
         Assert.Equal("-10", result.ResultText.text);

@@ -115,8 +115,6 @@ public class ScheduleTests
     {
         string dir = GameHost.Start();
         SchaulMgr s = Open();
-        s.AlbaReward[0].iDayGold = 40000;  // the jobs' day pay, as their day texts show it (4만원, 5만원)
-        s.AlbaReward[1].iDayGold = 50000;
         GameHost.Save.GirlK.Add(new GirlKickINFO { KickCount = 9 });
         GameHost.Save.GirlK.Add(new GirlKickINFO { KickCount = 8 });
         Plan(s, "T0 T0 R0 P0 P1 T1 R1");
@@ -144,7 +142,7 @@ public class ScheduleTests
     {
         GameHost.Start();
         SchaulMgr s = Open();
-        Plan(s, "T0 T0 T0 T0 P0 P0 P0");  // -80000, fatigue +70
+        Plan(s, "P0 T0 T0 T0 T0 T0 T0");  // 40000 - 120000, fatigue +70
         GameHost.Save.Money = 70000;
         s.OnStartPartime();
         Assert.Equal(M(1416), Msg());
@@ -173,7 +171,6 @@ public class ScheduleTests
     {
         GameHost.Start();
         SchaulMgr s = Open();
-        s.AlbaReward[0].iDayGold = 40000;
         GameHost.Save.Bread = 1;
         GameHost.Save.SoBread = 1;
         GameHost.Save.Fatigue = 30;
@@ -213,8 +210,6 @@ public class ScheduleTests
     {
         GameHost.Start();
         SchaulMgr s = Open();
-        s.Reward[0].SetActive(false);
-        s.Reward[1].SetActive(false);
         PlayerPrefs.SetInt("DosaEvent", 10);
         PlayerPrefs.SetInt("BookEvent", 5);
         PlayerPrefs.SetInt("GirlEvent", 3);

@@ -134,9 +134,12 @@ public class TutorialTests
         Assert.Equal(1, FightManager.m_iFightIndex);
         Assert.Equal(25, ReadSave(dir).TutorialIndex);
 
+        int fatigue = ReadSave(dir).Fatigue;
         GameHost.Start(dir);
         Assert.Equal(26, Step);
         Assert.Equal(1, FightManager.m_iFightIndex);
+        Assert.True(GameHost.Get<FightManager>().gameObject.activeSelf);
+        Assert.Equal(fatigue + 10, GameHost.Save.Fatigue);
         Assert.Empty(Engine.Errors);
     }
 
