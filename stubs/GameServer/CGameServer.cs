@@ -135,10 +135,10 @@ namespace LineCrushGameServer
             return players.Find(p => p.Name == name);
         }
 
-        // SDW 높은 순.
+        // 평판(mmr) 높은 순: 온라인 대전에서 이길 때마다 오르고, 가장 높은 사람이 짱(1위).
         List<CPlayer> ranking(Func<CPlayer, bool> filter)
         {
-            return players.Where(filter).OrderByDescending(p => p.SDW).ToList();
+            return players.Where(filter).OrderByDescending(p => p.MMR).ToList();
         }
 
         // 행마다 문자열들, 빈 문자열로 끝. 본문에 들어가는 만큼만 보낸다.

@@ -143,8 +143,10 @@ public class NetworkTests : IDisposable
     public void RankingsListThePlayersGiveTheOwnRankAndRewardRankOne()
     {
         string first = Register("영희");
-        GameHost.Get<ServerInfo>().On_SDW_MSG_REQ();
         Register("철수");
+        GameHost.Get<ServerInfo>().On_SDW_MSG_REQ();     // the higher SDW,
+        CPacketSender.FIGHT_RESULT_REG_SEND(0, 1000);  // the lower 평판 after a lost online fight
+        GameHost.Until(() => GameHost.Save.mmr == 990);
         RecvPlayerInsert[] rows = Ranking(RecvServerUser.RANK_TYPE.RANALL, () => GameHost.Save.iAllRank);
         Assert.Equal(new[] { "영희", "철수" }, rows.Select(r => r.Name.text));
         Assert.Equal(2, GameHost.Save.iAllRank);
@@ -161,7 +163,7 @@ public class NetworkTests : IDisposable
         {
             rows = Ranking(kind, rank);
             Assert.Equal(new[] { "영희", "철수" }, rows.Select(r => r.Name.text));
-            Assert.Equal(new[] { "경기 성남시 분당구 판교동", " 평판:1000" }, new[] { rows[1].AdressTxt.text, rows[1].FightPoint.text });
+            Assert.Equal(new[] { "경기 성남시 분당구 판교동", " 평판:990" }, new[] { rows[1].AdressTxt.text, rows[1].FightPoint.text });
             Assert.Equal(1, rank());
             Assert.Equal(dress, save.DressEquipIndex);
         }
