@@ -48,7 +48,7 @@ public class AlbaText : MonoBehaviour
             else
             {
                 fGoldTxt = fGoldTxt * 10000;
-                this.GetComponent<Text>().text = LanguageMgr.current.GetMsg(723) + fGoldTxt.ToString() +"円, "+ LanguageMgr.current.GetMsg(725) + iFiro;
+                this.GetComponent<Text>().text = LanguageMgr.current.GetMsg(723) + fGoldTxt.ToString("G7") +"円, "+ LanguageMgr.current.GetMsg(725) + iFiro;
             }
 
         }

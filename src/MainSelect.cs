@@ -19,7 +19,7 @@ public class MainSelect : MonoBehaviour
             // round(12.345) = 12, then times 100 is 1200, then times 0.001 is 1.2.
             float Cost = Mathf.Round(schaulMgr.GetGold() * 0.001f) * 100f;
             Cost *= 0.001f;
-            CostText.text = LanguageMgr.current.GetMsg(727) + Cost + LanguageMgr.current.GetMsg(1420);
+            CostText.text = LanguageMgr.current.GetMsg(727) + Cost.ToString("G7") + LanguageMgr.current.GetMsg(1420);
         }
         else
             CostText.text = LanguageMgr.current.GetMsg(727) + (schaulMgr.GetGold() *0.0001f) +  LanguageMgr.current.GetMsg(1420);

@@ -872,7 +872,7 @@ public class SchaulMgr : MonoBehaviour
 
         // The money is shown in units of 10000 followed by the unit text. For example, 50000 shows
         // as 5 and -25000 as -2.5.
-        RewardMONEY.text = (_ReWard.iRewardMoney * 0.0001f).ToString() + LanguageMgr.current.GetMsg(1420);
+        RewardMONEY.text = (_ReWard.iRewardMoney * 0.0001f).ToString("G7") + LanguageMgr.current.GetMsg(1420);
 
         XmlDataManager.inst().GetChar().STR += _ReWard.iRewardStr;
         XmlDataManager.inst().GetChar().AGI += _ReWard.iRewardAgi;

@@ -194,6 +194,21 @@ public class ScheduleTests
     }
 
     [Fact]
+    public void InJapaneseTheDayPayTheWeeksCostAndItsMoneyPrintAsUnityPrintsAFloat()
+    {
+        GameHost.Start(null, SystemLanguage.Japanese);
+        SchaulMgr s = Open();
+        Assert.Equal(M(723) + "4000円, " + M(725) + "10", s.AlbaReward[0].GetComponent<Text>().text);
+        Plan(s, "T0 T0 T0 R1 R0 R0 R0");  // -70000, in yen -7000
+        s.OnSchaulStart();
+        Assert.Equal(M(727) + "-0.7" + M(1420), GameHost.Get<MainSelect>().CostText.text);
+        s.OnStartPartime();
+        GameHost.Wait(Week);
+        Assert.Equal("-0.7" + M(1420), s.RewardMONEY.text);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void SpeedUpPlaysTheWeekAtFiveTimesAndJapaneseAtTwice()
     {
         GameHost.Start();
