@@ -63,8 +63,7 @@ public static class Program
             if (!Engine.QuitRequested)
                 Frame();
         }
-        if (!Engine.QuitRequested)
-            Application.Quit();
+        Application.Quit();  // the end of input quits as `quit` does (a second Quit does nothing)
         Console.WriteLine("quit");
         return 0;
     }

@@ -96,8 +96,8 @@ public static class Scenes
         }
         // After the week the event counters open the event shop and the random bread, which closes itself.
         sched.Reward[1] = Engine.Find<DosaEvent>().gameObject;
-        sched.Reward[0] = Engine.Find<RewardBread>().gameObject;
-        Engine.Find<RewardBread>().m_Window = Engine.Find<RewardBread>().gameObject;
+        RewardBread bread = Engine.Find<RewardBread>();
+        sched.Reward[0] = bread.m_Window = bread.gameObject;
     }
 
     /// <summary>Places the components' objects in a box that starts hidden.</summary>
