@@ -84,8 +84,8 @@ public class BookItemBuy : MonoBehaviour
                 // The stored Type comes from the item data, not from a fixed value.
                 Temp.Type = (int)iItem.Type;
                 XmlDataManager.inst().GetChar().Item.Add(Temp);
-                // A successful purchase also sets DressEquipIndex to the item just bought.
-                XmlDataManager.inst().GetChar().DressEquipIndex = iSelectIndex;
+                // A successful purchase also equips the book just bought.
+                XmlDataManager.inst().GetChar().BookEquipIndex = iSelectIndex;
                 PlayerData.current.PlayerDataSave();
                 CharInfoSetting.current.OnDataUpdate();
                 ResultMsg.OnSystemMessage(LanguageMgr.current.GetMsg(1398)); //아이템 구매에 성공했습니다.
@@ -104,7 +104,7 @@ public class BookItemBuy : MonoBehaviour
                 Temp.ItemSN = iSelectIndex;
                 Temp.Type = (int)iItem.Type;
                 XmlDataManager.inst().GetChar().Item.Add(Temp);
-                XmlDataManager.inst().GetChar().DressEquipIndex = iSelectIndex;
+                XmlDataManager.inst().GetChar().BookEquipIndex = iSelectIndex;
                 PlayerData.current.PlayerDataSave();
                 CharInfoSetting.current.OnDataUpdate();
                 ResultMsg.OnSystemMessage(LanguageMgr.current.GetMsg(1398)); //아이템 구매에 성공했습니다.

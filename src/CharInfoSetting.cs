@@ -624,9 +624,8 @@ public class CharInfoSetting : MonoBehaviour
     }
 
     /// <summary>
-    /// If the character has several companions, the last Type 3 item wins here, while
-    /// GetFriendSprite uses the first, so the name and the picture can differ. With no companion,
-    /// serial 0 is shown.
+    /// If the character has several companions, the first Type 3 item is shown, as in
+    /// GetFriendSprite. With no companion, serial 0 is shown.
     /// </summary>
     void OnUpdateFriend()
     {
@@ -641,6 +640,7 @@ public class CharInfoSetting : MonoBehaviour
             if (Friend[i].Type == 3)
             {
                 iFriend = Friend[i].ItemSN;
+                break;
             }
         }
 
@@ -830,9 +830,9 @@ public class CharInfoSetting : MonoBehaviour
 
         fSDW = fSDW + 0.9f;
 
-        // Above about w=3667 the middle formula would pass 2.0, so a flatter slope is used. For
-        // example w=10000 gives 0.3 + 1.9 = 2.2.
-        if (fSDW > 2.0f)
+        // Above about w=3333 the middle band would pass 2.0, so a flatter slope is used from the
+        // same 2.0 on. For example w=10000 gives 0.3 + 1.9 = 2.2.
+        if (fSDW > 1.9f)
         {
             fSDW = (XmlDataManager.inst().GetChar().STR * 1.2f) + (XmlDataManager.inst().GetChar().AGI * 1.0f) + (XmlDataManager.inst().GetChar().INT * 0.8f);
 

@@ -92,7 +92,7 @@ public class DressClearManager : MonoBehaviour
 
             // Special slots are moved to the end of the parent so they sort after the
             // placeholders.
-            if(bSpecial && i == 9)
+            if(bSpecial && i == 10)
             {
                 m_ItemObj[i].SetActive(true);
                 m_ItemObj[i].transform.SetAsLastSibling();
@@ -121,9 +121,8 @@ public class DressClearManager : MonoBehaviour
 
                 if (EmptyitemPrefab == null)
                 {
-                    // Without a prefab, no placeholders are made and later slots stay hidden,
-                    // including the special ones.
-                    break;
+                    // Without a prefab no placeholder is made; the special slots after it still show.
+                    continue;
                 }
 
                 GameObject item = Instantiate(EmptyitemPrefab);

@@ -834,7 +834,10 @@ public class FightClick : MonoBehaviour
             }
         }
 
-        if(LanguageMgr.current.GetMyLanguage() == SystemLanguage.Japanese)
+        // Only a first clear, where the branch above set StageClearIndex to m_iIndex, gets the
+        // language bonus; a replay keeps its zero reward.
+        if(LanguageMgr.current.GetMyLanguage() == SystemLanguage.Japanese
+            && XmlDataManager.inst().GetChar().StageClearIndex == m_iIndex)
         {
             // Plain bread doubles only for stages past 11. Stages 11, 22, 33, 44, 55 and 66 award
             // only special bread, so doubling does nothing there.

@@ -55,8 +55,8 @@ public class GirlMessage : MonoBehaviour
 	string AnswerMsg;
 	string FaildMsg;
 	/// <summary>
-	/// When set by a question, a pick still ends as a lose even if it matched. Only OnClick clears
-	/// it; a timeout and OnEnable leave it set for the next round.
+	/// When set by a question, a pick still ends as a lose even if it matched. OnClick and OnEnable
+	/// clear it, so it never outlives its round.
 	/// </summary>
 	bool nodab;
 
@@ -75,6 +75,7 @@ public class GirlMessage : MonoBehaviour
 		// Must be reset before Update runs again. Otherwise a panel re-enabled after a finished
 		// round would never count down.
 		TimeEnd = false;
+		nodab = false;
 		// Ten-second limit. Update subtracts real frame time from this value, so the round lasts
 		// about ten seconds whatever the frame rate.
 		m_TimeSlider.maxValue = 10f;
@@ -137,11 +138,12 @@ public class GirlMessage : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Delays closing by 3 seconds so the result stays visible. Each click schedules its own
-	/// InvokeExit, so repeated clicks close the panel more than once.
+	/// Delays closing by 3 seconds so the result stays visible. A repeated click restarts the
+	/// delay, so the panel closes once.
 	/// </summary>
 	public void OnResultClick()
 	{
+		CancelInvoke("InvokeExit");
 		Invoke("InvokeExit", 3f);
 	}
 
@@ -266,8 +268,7 @@ public class GirlMessage : MonoBehaviour
 						FaildMsg = LanguageMgr.current.GetMsg(804);//오답메시지
 						
 						iAnswer = 3;
-						// A match in this question still ends as a lose in OnClick. The flag stays
-						// set for later rounds until a button is clicked.
+						// A match in this question still ends as a lose in OnClick.
 						nodab = true;						
 					break;
 					case 2:
@@ -362,11 +363,11 @@ public class GirlMessage : MonoBehaviour
 					case 3:
 						m_NameText.text = LanguageMgr.current.GetMsg(833);//소녀3
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
-						m_Message.text = LanguageMgr.current.GetMsg(865);//질문메시지
+						m_Message.text = LanguageMgr.current.GetMsg(864);//질문메시지
 						
-						ButtonText[0].text = LanguageMgr.current.GetMsg(866);//정답
-						ButtonText[1].text = LanguageMgr.current.GetMsg(867);//답변1
-						ButtonText[2].text = LanguageMgr.current.GetMsg(868);//답변2
+						ButtonText[0].text = LanguageMgr.current.GetMsg(865);//정답
+						ButtonText[1].text = LanguageMgr.current.GetMsg(866);//답변1
+						ButtonText[2].text = LanguageMgr.current.GetMsg(867);//답변2
 						
 						AnswerMsg = LanguageMgr.current.GetMsg(868);//정답메시지
 						FaildMsg = LanguageMgr.current.GetMsg(869);//오답메시지
@@ -1047,8 +1048,6 @@ public class GirlMessage : MonoBehaviour
 		if(nodab)
 		{
 			ResultWindow.OnSetReult(false);
-			// Cleared only here. A round that ends by timeout keeps the flag for the next
-			// question.
 			nodab = false;
 		}
 

@@ -24,7 +24,7 @@ public class PlayerData : MonoBehaviour {
         }
         else
         {
-            Destroy(current.gameObject);
+            Destroy(gameObject);
         }
         LoadData();   //   데이터를 로드 한다 .... 
     }

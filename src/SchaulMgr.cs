@@ -851,7 +851,9 @@ public class SchaulMgr : MonoBehaviour
     private void RewardWindow(ReWardValue _ReWard)
     {
         Time.timeScale = 1.0f;
-        if (BreadToggle[1].isOn == true)
+        // Only a week that spent SoBread gets its multipliers: with both toggles on,
+        // OnStartPartime spends the ordinary bread.
+        if (BreadToggle[0].isOn == false && BreadToggle[1].isOn == true)
         {
             // With SoBread, money comes from GetSoGold and the stat gains gathered over the week
             // are multiplied by 10. For example, STR +2 from training 0 becomes +20.
@@ -890,7 +892,7 @@ public class SchaulMgr : MonoBehaviour
         else
         {
             int iTired = GetTiredRest();
-            if (BreadToggle[1].isOn == true)
+            if (BreadToggle[0].isOn == false && BreadToggle[1].isOn == true)
             {
                 iTired = iTired * 10;
             }

@@ -224,6 +224,13 @@ public class FightTests
         sibi.OnSibi();
         sibi.OnSibi();
         Assert.Equal(0, Save.Fatigue);
+
+        // A replay of cleared stage 22 pays nothing, not even its Japanese bonus bread.
+        Save.StageClearIndex = 30;
+        Get<FightManager>().gameObject.SetActive(false);
+        Get<FightManager>().SetFightIdx(22);
+        TapUntilWon(ToTapGame());
+        Assert.Equal(new[] { 106000, 2, 0 }, new[] { Save.Money, Save.Bread, Save.SoBread });
         Assert.Empty(Engine.Errors);
     }
 
@@ -241,7 +248,7 @@ public class FightTests
 
         RewardItem reward = Get<RewardItem>();
         reward.m_Window.SetActive(false);
-        SeedRandom(0, 101, roll => roll < 50);
+        SeedRandom(0, 100, roll => roll < 50);
         reward.OnActiveWindow();
         Assert.Equal(2, Save.Toon1);
         Assert.Equal(Msg(1777), Get<DrawMsg>().GetComponent<Text>().text);
@@ -259,7 +266,7 @@ public class FightTests
         Assert.Equal(11, Save.StageClearIndex);
         Assert.All(tap.m_ResultObj, o => Assert.False(o.activeSelf));
         reward.m_Window.SetActive(false);
-        SeedRandom(0, 101, roll => roll < 50);
+        SeedRandom(0, 100, roll => roll < 50);
         reward.OnActiveWindow();
         Assert.False(reward.m_Window.activeSelf);
         Assert.Single(Save.Item, i => i.Type == 1);

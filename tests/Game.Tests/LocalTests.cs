@@ -12,6 +12,10 @@ public class LocalTests
         Assert.Equal(new[] { "5,000", "30%" }, new[] { hud.GoldTxt.text, hud.FatigueTxt.text });
         Assert.Equal(30f, hud.FatigueSlider.value);
         Assert.Equal(100f, hud.FatigueSlider.maxValue);
+        // A second PlayerData goes, and the first stays the live one.
+        Object.Instantiate(hud.gameObject);
+        GameHost.Frames(1);
+        Assert.True(PlayerData.current == hud && hud != null);
 
         GameHost.Save.Money = 1;
         Application.Quit();
@@ -55,7 +59,7 @@ public class LocalTests
         Assert.DoesNotContain(win.m_WindowList, w => w.activeSelf);
 
         string tip = GameHost.Get<ToolTip>().GetComponent<UnityEngine.UI.Text>().text;
-        Assert.Contains(tip, Enumerable.Range(1727, 17).Select(ShopSaves.Msg));
+        Assert.Contains(tip, Enumerable.Range(1727, 19).Select(ShopSaves.Msg));
         Assert.Empty(Engine.Errors);
     }
 
@@ -80,6 +84,11 @@ public class LocalTests
         Assert.Equal(new[] { 0, 1, 2, 11 }, Shown(GameHost.Get<DressClearManager>().m_ItemObj));
         Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 10, 11, 12, 13 }, Shown(GameHost.Get<FriendClearManager>().m_ItemObj));
         Assert.Equal(new[] { 0 }, Shown(GameHost.Get<RestClearManager>().m_ItemObj));
+        // Special outfit 10 shows its own slot, not ordinary outfit 9's.
+        GameHost.Save.Own(ITEMTYPE.DRESS, 10);
+        GameHost.Get<DressClearManager>().gameObject.SetActive(false);
+        GameHost.Get<DressClearManager>().gameObject.SetActive(true);
+        Assert.Equal(new[] { 0, 1, 2, 10, 11 }, Shown(GameHost.Get<DressClearManager>().m_ItemObj));
         SchaulCountManager counts = GameHost.Get<SchaulCountManager>();
         Assert.Equal("4" + ShopSaves.Msg(1807), counts.CountTxt[2].text);
         Assert.True(string.IsNullOrEmpty(counts.CountTxt[3].text));

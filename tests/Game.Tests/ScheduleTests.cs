@@ -190,6 +190,17 @@ public class ScheduleTests
         GameHost.Wait(Week);
         Assert.Equal("430,000 0 0 0%", Hud());
         Assert.Equal(new[] { 24, 2, 2 }, new[] { GameHost.Save.STR, GameHost.Save.AGI, GameHost.Save.INT });
+
+        // Both on: the bread is spent, so the week pays as a bread week, not a small bread one.
+        GameHost.Save.Bread = 1;
+        GameHost.Save.SoBread = 1;
+        Plan(s, "T0 P0 R0 R0 R0 R0 R0");  // -20000 + 40000, STR +2
+        s.BreadToggle[0].isOn = true;
+        s.BreadToggle[1].isOn = true;
+        s.OnStartPartime();
+        GameHost.Wait(Week);
+        Assert.Equal("450,000 0 1 0%", Hud());
+        Assert.Equal(26, GameHost.Save.STR);
         Assert.Empty(Engine.Errors);
     }
 

@@ -61,6 +61,12 @@ public class ShopTests
         popup.OnDrawMYInfo();
         Assert.Contains("옷 :\t\t    20.00%", popup.GirlInfo.InfoText.text);
         Assert.Contains("합계 :\t    \t41.82%", popup.GirlInfo.InfoText.text);
+
+        // The stat score never falls as the stats rise, where the top band starts too.
+        GameHost.Save.AGI = 3600;
+        float below = sheet.OriCalcSDW();
+        GameHost.Save.AGI = 3700;
+        Assert.True(sheet.OriCalcSDW() >= below);
         Assert.Empty(Engine.Errors);
     }
 
@@ -89,6 +95,19 @@ public class ShopTests
         shop.OnBuyItemClick();
         Assert.Equal(ShopSaves.Msg(1400), ShopSaves.Shown);
         Assert.False(ShopSaves.Owns(ITEMTYPE.BOOK, 0));
+
+        // The book panel's own buy button equips the book bought and leaves the dress on.
+        GameHost.Save.Bread = 3;
+        GameHost.Save.Own(ITEMTYPE.DRESS, 2);
+        GameHost.Open<BookItemBuy>();
+        BookItemBuy panel = GameHost.Get<BookItemBuy>();
+        panel.OnBuyItemDRESS(2);
+        panel.OnTypeSelect(false);
+        panel.OnBuyItemClick();
+        Assert.Equal(ShopSaves.Msg(1398), ShopSaves.Shown);
+        Assert.True(ShopSaves.Owns(ITEMTYPE.BOOK, 2));
+        Assert.Equal(new[] { 0, 2 }, new[] { GameHost.Save.DressEquipIndex, GameHost.Save.BookEquipIndex });
+        Assert.Equal("기본패션", GameHost.Get<CharInfoSetting>().DressNameText.text);
         Assert.Empty(Engine.Errors);
     }
 
@@ -160,6 +179,35 @@ public class ShopTests
         Assert.Equal("", result.ResultText.text);
         GameHost.Wait(0.3f);
         Assert.Equal("패배", result.ResultText.text);
+
+        // A timed-out question where every pick loses does not make the next right pick lose.
+        GameHost.Save.Own(ITEMTYPE.FRIEND, 1);
+        quiz.gameObject.SetActive(false);
+        quiz.iQIndex = 1;
+        GameHost.Open<GirlMessage>();
+        GameHost.Wait(10.1f);
+        quiz.gameObject.SetActive(false);
+        quiz.iQIndex = 0;
+        GameHost.Open<GirlMessage>();
+        quiz.OnClick(1);
+        Assert.Equal("승리", result.ResultText.text);
+
+        // A second result click restarts the delay: the panel closes once, three seconds after it.
+        quiz.OnResultClick();
+        GameHost.Wait(1f);
+        quiz.OnResultClick();
+        GameHost.Wait(2.1f);
+        Assert.True(quiz.gameObject.activeSelf);
+        GameHost.Wait(1f);
+        Assert.False(quiz.gameObject.activeSelf);
+
+        // The third girl's fourth question: the riddle, its answers, and a win message of its own.
+        GameHost.Save.Item.Find(i => i.Type == 3).ItemSN = 2;
+        quiz.iQIndex = 3;
+        GameHost.Open<GirlMessage>();
+        Assert.Equal(new[] { 864, 865, 866, 867 }.Select(ShopSaves.Msg), new[] { quiz.m_Message }.Concat(quiz.ButtonText.Take(3)).Select(t => t.text));
+        quiz.OnClick(1);
+        Assert.Equal(ShopSaves.Msg(868), quiz.m_Message.text);
         Assert.Empty(Engine.Errors);
     }
 
