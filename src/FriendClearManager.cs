@@ -64,7 +64,7 @@ public class FriendClearManager : MonoBehaviour
                 {
                     if (EmptyitemPrefab == null)
                     {
-                        break;
+                        continue;
                     }
 
                     GameObject item = Instantiate(EmptyitemPrefab);

@@ -48,8 +48,7 @@ public class ItemManager : MonoBehaviour
                         // the current language at call time.
                         itemObj.strName = LanguageMgr.current.GetMsg(1279);
                         itemObj.strContent1 = LanguageMgr.current.GetMsg(1280);
-                        // This is the same message id used as the name of serial 1.
-                        itemObj.strContent2 = LanguageMgr.current.GetMsg(1282);
+                        itemObj.strContent2 = LanguageMgr.current.GetMsg(1281);
                         itemObj.iPrice = 0;
                         itemObj.iBread = 0;
                         itemObj.fSDW = 0f;

@@ -2573,7 +2573,7 @@ public partial class LanguageMgr : MonoBehaviour
             case 1259:
                 return "必要服 :\t\tlv2.ありふれる男以上\n必要SDW :\t無し\n名前 :\t    \t山田亜希\n歳\u3000 :\t    \t20\n背 :\t    \t162\nサイズ :\t    32-25-35\n体重 :\t    47\n紹介 :\t\t    優等生スタイル";
             case 1260:
-                return "必要服 :\t\tlv3.ありがたい男以上\n必要SDW :\n名前 :\t    \t安室奈美\n歳\u3000 :\t\t    21\n背 :\t\t    160\nサイズ :\t    33-25-35\n体重 :     \t50\n紹介 :\t    \tギャルガール";
+                return "必要服 :\t\tlv3.ありがたい男以上\n必要SDW :\t1.0SDW 以上\n名前 :\t    \t安室奈美\n歳\u3000 :\t\t    21\n背 :\t\t    160\nサイズ :\t    33-25-35\n体重 :     \t50\n紹介 :\t    \tギャルガール";
             case 1261:
                 return "必要服 :\t\tlv4.ヒップホップ以上\n必要SDW :\t1.2SDW 以上\n名前 :\t    \tヘーゼルナッツ\n歳\u3000 :\t\t    21\n背 :\t\t    166\nサイズ :  \t   34-24-35\n体重 : \t    46\n紹介 :\t    \tヒップホップ・ガール";
             case 1262:

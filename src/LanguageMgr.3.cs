@@ -3660,8 +3660,8 @@ public partial class LanguageMgr : MonoBehaviour {
 		case 1199:
 			return ("왜 자꾸 날 화나게 하는가? 무식하기 짝이 없도다.");
 			break;
-		// This block runs from 1200 to 1244. Entries 1208 and 1209 carry the same text, so the
-		// episodes after the first do not fall on the nine-step grid. Locate them by text.
+		// This block runs from 1200 to 1244 on a nine-step grid: 1209 is both the first quiz's
+		// wrong-answer reply and the opening line of the second episode.
 		case 1200:
 			return ("돌아온미코짱");
 			break;
@@ -3690,7 +3690,7 @@ public partial class LanguageMgr : MonoBehaviour {
 			return ("(샤방) 혼또니 스바라시 데스요. 미코짱은 영원히 오니상 아이시떼루요♡");
 			break;
 		case 1209:
-			return ("(샤방) 혼또니 스바라시 데스요. 미코짱은 영원히 오니상 아이시떼루요♡");
+			return ("왜 나한테 이런 시련을 주냐데스요!");
 			break;
 		case 1210:
 			return ("유, 미코짱! 그, 그런거 아니야. 미안해..!");
@@ -3850,7 +3850,7 @@ public partial class LanguageMgr : MonoBehaviour {
 			return ("필요옷 :\t\tlv2.흔남 이상\n필요SDW :\t없음\n이름 :\t    \t모나미\n나이 :\t    \t20\n키 :\t    \t162\n사이즈 :\t    32-25-35\n몸무게 :\t    47\n소개 :\t\t    범생이 스타일");
 			break;
 		case 1260:
-			return ("필요옷 :\t\tlv3.아가리또 이상\n필요SDW :\n이름 :\t    \t김오찌짱\n나이 :\t\t    21\n키 :\t\t    160\n사이즈 :\t    33-25-35\n몸무게 :     \t50\n소개 :\t    \t일본녀");
+			return ("필요옷 :\t\tlv3.아가리또 이상\n필요SDW :\t1.0SDW 이상\n이름 :\t    \t김오찌짱\n나이 :\t\t    21\n키 :\t\t    160\n사이즈 :\t    33-25-35\n몸무게 :     \t50\n소개 :\t    \t일본녀");
 			break;
 		case 1261:
 			return ("필요옷 :\t\tlv4.힙합전사 이상\n필요SDW :\t1.2SDW 이상\n이름 :\t    \t헤이즐넛\n나이 :\t\t    21\n키 :\t\t    166\n사이즈 :  \t    34-24-35\n몸무게 : \t    46\n소개 :\t    \t힙합녀");

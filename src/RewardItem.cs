@@ -474,9 +474,9 @@ public class RewardItem : MonoBehaviour {
 		}
 
 
-		// The integer roll is 0–100 inclusive, and the drop happens when roll < chance. For
-		// example, chance 30 drops on rolls 0–29.
-		int ChanceNum = UnityEngine.Random.Range(0,101);
+		// The integer roll is 0–99, and the drop happens when roll < chance. For example, chance
+		// 30 drops on rolls 0–29, and chance 100 always drops.
+		int ChanceNum = UnityEngine.Random.Range(0,100);
 	
 		if(ChanceNum < SetItemChance(FightManager.m_iFightIndex)){
 			SetItemWindow(FightManager.m_iFightIndex);

@@ -8,8 +8,8 @@ public class ToolTip : MonoBehaviour
 
     string GetTip()
     {
-        // Random.Range with ints excludes the maximum, so only cases 0 to 16 are ever picked.
-        int iIndex = Random.Range(0, 17);
+        // Random.Range with ints excludes the maximum, so cases 0 to 18 are picked.
+        int iIndex = Random.Range(0, 19);
 
         string ReturnString = string.Empty;
 
