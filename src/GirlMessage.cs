@@ -590,15 +590,14 @@ public class GirlMessage : MonoBehaviour
 					case 3:
 						m_NameText.text = LanguageMgr.current.GetMsg(971);//소녀6
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
-						// Every text in this question comes from the same message id.
-						m_Message.text = LanguageMgr.current.GetMsg(971);//질문메시지
+						m_Message.text = LanguageMgr.current.GetMsg(1002);//질문메시지
 						
-						ButtonText[0].text = LanguageMgr.current.GetMsg(971);//답변1
-						ButtonText[1].text = LanguageMgr.current.GetMsg(971);//답변2
-						ButtonText[2].text = LanguageMgr.current.GetMsg(971);//정답
+						ButtonText[0].text = LanguageMgr.current.GetMsg(1003);//답변1
+						ButtonText[1].text = LanguageMgr.current.GetMsg(1004);//정답
+						ButtonText[2].text = LanguageMgr.current.GetMsg(1005);//답변2
 						
-						AnswerMsg = LanguageMgr.current.GetMsg(971);//정답메시지
-						FaildMsg = LanguageMgr.current.GetMsg(971);//오답메시지
+						AnswerMsg = LanguageMgr.current.GetMsg(1006);//정답메시지
+						FaildMsg = LanguageMgr.current.GetMsg(1007);//오답메시지
 						
 						iAnswer = 2;
 					break;
@@ -966,15 +965,14 @@ public class GirlMessage : MonoBehaviour
 					case 2:
 						m_NameText.text = LanguageMgr.current.GetMsg(1200);//소녀11
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
-						// Every text in this question comes from the same message id.
-						m_Message.text = LanguageMgr.current.GetMsg(1200);//질문메시지
+						m_Message.text = LanguageMgr.current.GetMsg(1221);//질문메시지
 						
-						ButtonText[0].text = LanguageMgr.current.GetMsg(1200);//답변1
-						ButtonText[1].text = LanguageMgr.current.GetMsg(1200);//답변2
-						ButtonText[2].text = LanguageMgr.current.GetMsg(1200);//정답
+						ButtonText[0].text = LanguageMgr.current.GetMsg(1222);//답변1
+						ButtonText[1].text = LanguageMgr.current.GetMsg(1223);//정답
+						ButtonText[2].text = LanguageMgr.current.GetMsg(1224);//답변2
 						
-						AnswerMsg = LanguageMgr.current.GetMsg(1200);//정답메시지
-						FaildMsg = LanguageMgr.current.GetMsg(1200);//오답메시지
+						AnswerMsg = LanguageMgr.current.GetMsg(1225);//정답메시지
+						FaildMsg = LanguageMgr.current.GetMsg(1226);//오답메시지
 						
 						iAnswer = 2;	
 						
