@@ -108,9 +108,10 @@ public class AdmobLobbyScript : MonoBehaviour
 			
 			return ;
 		}
-		// A no-reward ad leaves SchaFree as it is and grants nothing further.
+		// A no-reward ad grants nothing further; a skipped schedule ad's SchaFree is cleared here too.
 		if (BreadCheck == false)
 		{
+			SchaFree = false;
 			return ;
 		}
 

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.Advertisements;
 using UnityEngine.UI;
 using Xunit;
 
@@ -260,6 +261,27 @@ public class ScheduleTests
         ads.OnBtnUnityAdsNoReward18();
         Assert.Equal("1일", s.PlayDayText.text);
         Assert.Equal("100,000 1 0 0%", Hud());  // its bread paid for the week
+        GameHost.Start(dir);
+        Assert.Equal(1, GameHost.Save.Bread);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void AScheduleAdSkippedAfterTheNoRewardAdLeavesTheNextRewardedAdItsSavedBread()
+    {
+        string dir = GameHost.Start();
+        AdmobLobbyScript ads = GameHost.Get<AdmobLobbyScript>();
+        ads.OnBtnUnityAdsNoReward();
+        SchaulMgr s = Open();
+        Plan(s, "R0 R0 R0 R0 R0 R0 R0");
+        s.BreadToggle[0].isOn = true;
+        ShowOptions options = GameHost.Field<ShowOptions>(ads, "_ShowOpt");
+        System.Action<ShowResult> sdk = options.resultCallback;
+        options.resultCallback = r => sdk(ShowResult.Skipped);  // the player skips the schedule ad
+        ads.OnBtnUnityAdsNoReward18();
+        options.resultCallback = sdk;
+        ads.OnBtnUnityAds();
+        Assert.Equal("100,000 1 0 0%", Hud());  // a saved bread, and no week started
         GameHost.Start(dir);
         Assert.Equal(1, GameHost.Save.Bread);
         Assert.Empty(Engine.Errors);
