@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 
 public class ServerActiveBtn : MonoBehaviour {
@@ -12,6 +13,7 @@ public class ServerActiveBtn : MonoBehaviour {
         if (CheckServer.network_manager.is_connected() == false)
         {
             gameObject.SetActive(false);
+            CheckServer.StartCoroutine(ShowOnConnected());
         }
         else
         {
@@ -22,15 +24,25 @@ public class ServerActiveBtn : MonoBehaviour {
     // Update is called once per frame
     void Update()
     {
-        // Update only runs while the object is active, so once hidden by a lost connection this
-        // check no longer runs and cannot show it again.
+        // Update only runs while the object is active, so once hidden by a lost connection the
+        // coroutine on CheckServer, which stays active, shows it again when the connection returns.
         if (CheckServer.network_manager.is_connected() == false)
         {
             gameObject.SetActive(false);
+            CheckServer.StartCoroutine(ShowOnConnected());
         }
         else
         {
             gameObject.SetActive(true);
         }
+    }
+
+    IEnumerator ShowOnConnected()
+    {
+        while (CheckServer.network_manager.is_connected() == false)
+        {
+            yield return null;
+        }
+        gameObject.SetActive(true);
     }
 }

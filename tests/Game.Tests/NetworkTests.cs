@@ -74,6 +74,23 @@ public class NetworkTests : IDisposable
     }
 
     [Fact]
+    public void TheServerButtonShowsOnceConnectedAndAgainWhenTheConnectionReturns()
+    {
+        GameHost.Start();
+        GameObject button = GameHost.Get<ServerActiveBtn>().gameObject;
+        Assert.False(button.activeSelf);
+        GameHost.Get<CMainTitle>().OnServerEnter();
+        GameHost.Until(() => button.activeSelf);
+
+        server.Stop();
+        GameHost.Until(() => !button.activeSelf);
+        Environment.SetEnvironmentVariable("GAME_SERVER", "127.0.0.1:" + server.Start(0));
+        GameHost.Get<CMainTitle>().OnServerEnter();
+        GameHost.Until(() => button.activeSelf);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void WithoutAServerRegistrationSaysTheConnectionFailed()
     {
         server.Stop();
