@@ -62,6 +62,7 @@ public class FindFight : MonoBehaviour
 		gameObject.SetActive(true);
 		CPacketSender.FIND_PLAYER_REQ_SEND();
 		LoadingTimer = 0;
+		FindSucces = false;
 		LoadingBar.maxValue = 10;
 		LoadingBar.value = 0;
 		LoadingWindow.SetActive(true);
