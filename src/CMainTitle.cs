@@ -46,7 +46,11 @@ public class CMainTitle : MonoBehaviour
 
     void OnEnable()
     {
-        network_manager = this.gameObject.AddComponent<CNetworkManager>();
+        network_manager = this.gameObject.GetComponent<CNetworkManager>();
+        if (network_manager == null)
+        {
+            network_manager = this.gameObject.AddComponent<CNetworkManager>();
+        }
         user_state = USER_STATE.NOT_CONNECTED;
     }
 
