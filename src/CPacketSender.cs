@@ -61,6 +61,7 @@ public static class CPacketSender
     //채팅 필터링.
     public static string CheckList(string msg)
     {
+        string before = msg;
         //채팅 단어 필터링.
         msg = msg.Replace("강간", string.Empty);
         // Each Replace works on the result of the one before, so the list order decides what is
@@ -255,8 +256,9 @@ public static class CPacketSender
 
 
         // Empty input comes back empty. A null msg throws on the first Replace, so callers must
-        // pass a string; SDW_MSG_SEND substitutes " " first.
-        return msg;
+        // pass a string; SDW_MSG_SEND substitutes " " first. A pass that removed something runs
+        // again, since a removal can join the pieces of a word checked earlier.
+        return msg == before ? msg : CheckList(msg);
     }
     // 채팅 쓰기 요청.
     public static void SDW_MSG_SEND(int SN, float SDW,
