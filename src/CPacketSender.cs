@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
 using System.Net.NetworkInformation;
+using System.Text.RegularExpressions;
 
 // 패킷 송신 코드 처리.
 public static class CPacketSender
@@ -115,10 +116,9 @@ public static class CPacketSender
         msg = msg.Replace("조건녀", string.Empty);
         msg = msg.Replace("조건만남", string.Empty);
         msg = msg.Replace("현피", string.Empty);
-        // These match anywhere in the text, including inside longer numbers. For example, "2010"
-        // becomes "2".
-        msg = msg.Replace("010", string.Empty);
-        msg = msg.Replace("070", string.Empty);
+        // These match only where a number starts (a phone number's prefix), so "2010" stays as it is.
+        msg = Regex.Replace(msg, @"(?<!\d)010", string.Empty);
+        msg = Regex.Replace(msg, @"(?<!\d)070", string.Empty);
         msg = msg.Replace("룸망주", string.Empty);
         msg = msg.Replace("룸녀", string.Empty);
         msg = msg.Replace("벙개", string.Empty);
