@@ -207,7 +207,7 @@ public static class CPacketSender
         msg = msg.Replace("boji", string.Empty);
         msg = msg.Replace("jaji", string.Empty);
         msg = msg.Replace("jot", string.Empty);
-        msg = msg.Replace("ero", string.Empty);
+        msg = Regex.Replace(msg, "(?<![A-Za-z])ero(?![A-Za-z])", string.Empty);
         msg = msg.Replace("porno", string.Empty);
         msg = msg.Replace("씹물", string.Empty);
         msg = msg.Replace("블로우잡", string.Empty);
