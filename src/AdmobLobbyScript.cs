@@ -189,6 +189,11 @@ public class AdmobLobbyScript : MonoBehaviour
 	{
 		string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
 		
+		// Destroy the previous InterstitialAd before replacing it.
+		if (this.interstitial != null)
+		{
+			this.interstitial.Destroy();
+		}
 		// Initialize an InterstitialAd.
 		this.interstitial = new InterstitialAd(adUnitId);
 		// Create an empty ad request.

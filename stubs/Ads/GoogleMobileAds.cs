@@ -38,5 +38,7 @@ namespace GoogleMobileAds.Api
             loaded = false;
             UnityEngine.Debug.Log("InterstitialAd: the interstitial " + adUnitId + " would show here");
         }
+
+        public void Destroy() { loaded = false; }
     }
 }
