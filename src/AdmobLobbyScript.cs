@@ -108,9 +108,10 @@ public class AdmobLobbyScript : MonoBehaviour
 			
 			return ;
 		}
-		// A no-reward ad leaves SchaFree as it is and grants nothing further.
+		// A no-reward ad grants nothing further; a skipped schedule ad's SchaFree is cleared here too.
 		if (BreadCheck == false)
 		{
+			SchaFree = false;
 			return ;
 		}
 
@@ -188,6 +189,11 @@ public class AdmobLobbyScript : MonoBehaviour
 	{
 		string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
 		
+		// Destroy the previous InterstitialAd before replacing it.
+		if (this.interstitial != null)
+		{
+			this.interstitial.Destroy();
+		}
 		// Initialize an InterstitialAd.
 		this.interstitial = new InterstitialAd(adUnitId);
 		// Create an empty ad request.

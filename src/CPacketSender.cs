@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
 using System.Net.NetworkInformation;
+using System.Text.RegularExpressions;
 
 // 패킷 송신 코드 처리.
 public static class CPacketSender
@@ -61,6 +62,7 @@ public static class CPacketSender
     //채팅 필터링.
     public static string CheckList(string msg)
     {
+        string before = msg;
         //채팅 단어 필터링.
         msg = msg.Replace("강간", string.Empty);
         // Each Replace works on the result of the one before, so the list order decides what is
@@ -114,10 +116,9 @@ public static class CPacketSender
         msg = msg.Replace("조건녀", string.Empty);
         msg = msg.Replace("조건만남", string.Empty);
         msg = msg.Replace("현피", string.Empty);
-        // These match anywhere in the text, including inside longer numbers. For example, "2010"
-        // becomes "2".
-        msg = msg.Replace("010", string.Empty);
-        msg = msg.Replace("070", string.Empty);
+        // These match only where a number starts (a phone number's prefix), so "2010" stays as it is.
+        msg = Regex.Replace(msg, @"(?<!\d)010", string.Empty);
+        msg = Regex.Replace(msg, @"(?<!\d)070", string.Empty);
         msg = msg.Replace("룸망주", string.Empty);
         msg = msg.Replace("룸녀", string.Empty);
         msg = msg.Replace("벙개", string.Empty);
@@ -206,7 +207,7 @@ public static class CPacketSender
         msg = msg.Replace("boji", string.Empty);
         msg = msg.Replace("jaji", string.Empty);
         msg = msg.Replace("jot", string.Empty);
-        msg = msg.Replace("ero", string.Empty);
+        msg = Regex.Replace(msg, "(?<![A-Za-z])ero(?![A-Za-z])", string.Empty);
         msg = msg.Replace("porno", string.Empty);
         msg = msg.Replace("씹물", string.Empty);
         msg = msg.Replace("블로우잡", string.Empty);
@@ -255,8 +256,9 @@ public static class CPacketSender
 
 
         // Empty input comes back empty. A null msg throws on the first Replace, so callers must
-        // pass a string; SDW_MSG_SEND substitutes " " first.
-        return msg;
+        // pass a string; SDW_MSG_SEND substitutes " " first. A pass that removed something runs
+        // again, since a removal can join the pieces of a word checked earlier.
+        return msg == before ? msg : CheckList(msg);
     }
     // 채팅 쓰기 요청.
     public static void SDW_MSG_SEND(int SN, float SDW,
