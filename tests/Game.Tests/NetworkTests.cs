@@ -59,31 +59,18 @@ public class NetworkTests : IDisposable
         GameHost.Frames(1);
         Assert.False(options.OnActiveBtb1.activeSelf);
 
+        GameObject button = GameHost.Get<ServerActiveBtn>().gameObject;
+        Assert.False(button.activeSelf);
         GameHost.Get<CMainTitle>().OnServerEnter();
         GameHost.Frames(1);
         Assert.True(GameHost.Get<CSaveServerNet>().network_manager.is_connected());
         Assert.True(options.OnActiveBtb1.activeSelf && options.OnActiveBtn2.activeSelf);
-        GameHost.Open<ServerActiveBtn>();
-        GameHost.Frames(1);
-        Assert.True(GameHost.Get<ServerActiveBtn>().gameObject.activeSelf);
-
-        server.Stop();
-        GameHost.Until(() => !options.OnActiveBtb1.activeSelf);
-        Assert.False(GameHost.Get<ServerActiveBtn>().gameObject.activeSelf);
-        Assert.Empty(Engine.Errors);
-    }
-
-    [Fact]
-    public void TheServerButtonShowsOnceConnectedAndAgainWhenTheConnectionReturns()
-    {
-        GameHost.Start();
-        GameObject button = GameHost.Get<ServerActiveBtn>().gameObject;
-        Assert.False(button.activeSelf);
-        GameHost.Get<CMainTitle>().OnServerEnter();
         GameHost.Until(() => button.activeSelf);
 
         server.Stop();
-        GameHost.Until(() => !button.activeSelf);
+        GameHost.Until(() => !options.OnActiveBtb1.activeSelf);
+        Assert.False(button.activeSelf);
+        // The server button comes back with the connection.
         Environment.SetEnvironmentVariable("GAME_SERVER", "127.0.0.1:" + server.Start(0));
         GameHost.Get<CMainTitle>().OnServerEnter();
         GameHost.Until(() => button.activeSelf);

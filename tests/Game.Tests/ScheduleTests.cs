@@ -274,16 +274,11 @@ public class ScheduleTests
         Assert.Equal("100,000 1 0 0%", Hud());  // its bread paid for the week
         GameHost.Start(dir);
         Assert.Equal(1, GameHost.Save.Bread);
-        Assert.Empty(Engine.Errors);
-    }
 
-    [Fact]
-    public void AScheduleAdSkippedAfterTheNoRewardAdLeavesTheNextRewardedAdItsSavedBread()
-    {
-        string dir = GameHost.Start();
-        AdmobLobbyScript ads = GameHost.Get<AdmobLobbyScript>();
+        // A schedule ad skipped after the no-reward ad leaves the next rewarded ad its saved bread.
+        ads = GameHost.Get<AdmobLobbyScript>();
         ads.OnBtnUnityAdsNoReward();
-        SchaulMgr s = Open();
+        s = Open();
         Plan(s, "R0 R0 R0 R0 R0 R0 R0");
         s.BreadToggle[0].isOn = true;
         ShowOptions options = GameHost.Field<ShowOptions>(ads, "_ShowOpt");
@@ -292,9 +287,9 @@ public class ScheduleTests
         ads.OnBtnUnityAdsNoReward18();
         options.resultCallback = sdk;
         ads.OnBtnUnityAds();
-        Assert.Equal("100,000 1 0 0%", Hud());  // a saved bread, and no week started
+        Assert.Equal("100,000 2 0 0%", Hud());  // a saved bread, and no week started
         GameHost.Start(dir);
-        Assert.Equal(1, GameHost.Save.Bread);
+        Assert.Equal(2, GameHost.Save.Bread);
         Assert.Empty(Engine.Errors);
     }
 
