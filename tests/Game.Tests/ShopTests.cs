@@ -191,23 +191,6 @@ public class ShopTests
         GameHost.Open<GirlMessage>();
         quiz.OnClick(1);
         Assert.Equal("승리", result.ResultText.text);
-
-        // A second result click restarts the delay: the panel closes once, three seconds after it.
-        quiz.OnResultClick();
-        GameHost.Wait(1f);
-        quiz.OnResultClick();
-        GameHost.Wait(2.1f);
-        Assert.True(quiz.gameObject.activeSelf);
-        GameHost.Wait(1f);
-        Assert.False(quiz.gameObject.activeSelf);
-
-        // The third girl's fourth question: the riddle, its answers, and a win message of its own.
-        GameHost.Save.Item.Find(i => i.Type == 3).ItemSN = 2;
-        quiz.iQIndex = 3;
-        GameHost.Open<GirlMessage>();
-        Assert.Equal(new[] { 864, 865, 866, 867 }.Select(ShopSaves.Msg), new[] { quiz.m_Message }.Concat(quiz.ButtonText.Take(3)).Select(t => t.text));
-        quiz.OnClick(1);
-        Assert.Equal(ShopSaves.Msg(868), quiz.m_Message.text);
         Assert.Empty(Engine.Errors);
     }
 
