@@ -97,11 +97,6 @@ public class DressClearManager : MonoBehaviour
                 m_ItemObj[i].SetActive(true);
                 m_ItemObj[i].transform.SetAsLastSibling();
             }
-            else if(bSpecial && i ==10)
-            {
-                m_ItemObj[i].SetActive(true);
-                m_ItemObj[i].transform.SetAsLastSibling();
-            }
             else if (bUmezawa && i == 11)
             {
                 m_ItemObj[i].SetActive(true);
