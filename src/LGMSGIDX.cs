@@ -1,6 +1,6 @@
 /// <summary>
 /// LanguageMgr message numbers of the companion texts (GetMsg((int)LGMSGIDX.X)).
-/// Found by reading the Korean (LanguageMgr.3.cs) and Japanese (LanguageMgr.2.cs) tables:
+/// Found by reading the Korean (LanguageMgr.Korean.cs) and Japanese (LanguageMgr.Japanese.cs) tables:
 /// names are the numbers ItemManager's FRIEND records use for strName (serials 1-10);
 /// *_DESC are the profiles 1257-1267 (serials 0-10), whose second line "필요SDW :" the
 /// SDW_* lines 1268-1276 are laid over (1268 "없음" for serials 0-2, then 1.0 .. 2.8 and ???SDW,

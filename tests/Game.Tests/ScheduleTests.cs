@@ -5,7 +5,7 @@ using UnityEngine.Advertisements;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Issue 6: the weekly schedule (SchaulMgr) and the ads (AdmobLobbyScript).</summary>
+/// <summary>The weekly schedule (SchaulMgr) and the ads (AdmobLobbyScript).</summary>
 public class ScheduleTests
 {
     // Seven days of two 2 s waits in game time, each ending on the first frame past it (a frame is 1/30 s x timeScale).
