@@ -20,7 +20,7 @@ public class AlbaText : MonoBehaviour
         List<CountINFO> Count = XmlDataManager.inst().GetChar().Count;
         for(int  i = 0; i < Count.Count;i++)
         {
-            if(Count[i].Type == 1 && Count[i].ItemSN == iIndex) // 알바이고, 알바의 인덱스와 같은것이라면
+            if(Count[i].Type == (int)SchaulMgr.DayEventType.PART_TIME && Count[i].ItemSN == iIndex) // 알바이고, 알바의 인덱스와 같은것이라면
             {
                 // This is truncated division, so each full 30 counts adds one iUpGold. For
                 // example, a count of 65 adds two raises.

@@ -36,7 +36,7 @@ public class BookClearManager : MonoBehaviour
 
             for (int p = 0; p < Book.Count; p++)
             {
-                if (Book[p].Type == 2 && Book[p].ItemSN == i)
+                if (Book[p].Type == (int)ITEMTYPE.BOOK && Book[p].ItemSN == i)
                 {
                     bHave = true;
                 }

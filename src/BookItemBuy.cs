@@ -126,7 +126,7 @@ public class BookItemBuy : MonoBehaviour
         {
             // The ownership check matches Type 2, while DressBtnSetting marks a dress as owned
             // with Type 0.
-            if (infoList[i].Type == 2 && infoList[i].ItemSN == iIndex)
+            if (infoList[i].Type == (int)ITEMTYPE.BOOK && infoList[i].ItemSN == iIndex)
             {
                 ResultMsg.OnSystemMessage(LanguageMgr.current.GetMsg(1725)); //"이미 구매한 드레스 입니다.";
                 return;

@@ -18,7 +18,7 @@ public class CSaveServerNet : MonoBehaviour
     public void FILE_SEND_REG_SEND()
     {
         int size;
-        byte[] data = XmlDataManager.inst().GetFileDate(out size);
+        byte[] data = XmlDataManager.inst().GetFileData(out size);
 
         CPacket packet = CPacket.create((short)PROTOCOL.FILE_SEND_BEGIN);
         packet.push(size);

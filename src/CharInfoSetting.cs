@@ -479,9 +479,7 @@ public class CharInfoSetting : MonoBehaviour
     /// </summary>
     public float EnemySDW(int iIndex)
     {
-        SystemLanguage slLanguage = LanguageMgr.current.GetMyLanguage();
-
-        if(slLanguage == SystemLanguage.Japanese)
+        if(LanguageMgr.current.GetMyLanguage() == SystemLanguage.Japanese)
         {
             return EnemyJapanSDW(iIndex);
         }
@@ -519,7 +517,7 @@ public class CharInfoSetting : MonoBehaviour
         for(int i = 0; i < MyCharInfo.Count; i++)
         {
 
-            if(MyCharInfo[i].Type == 0)
+            if(MyCharInfo[i].Type == (int)ITEMTYPE.DRESS)
             {
                      DressItemList.Add(MyCharInfo[i].ItemSN);
 
@@ -637,7 +635,7 @@ public class CharInfoSetting : MonoBehaviour
 
         for (int i = 0; i < Friend.Count; i++)
         {
-            if (Friend[i].Type == 3)
+            if (Friend[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 iFriend = Friend[i].ItemSN;
                 break;
@@ -660,7 +658,7 @@ public class CharInfoSetting : MonoBehaviour
 
         for(int i =0; i < Friend.Count; i++)
         {
-            if(Friend[i].Type == 3)
+            if(Friend[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 return FriendSprite[Friend[i].ItemSN];
             }
@@ -680,7 +678,7 @@ public class CharInfoSetting : MonoBehaviour
 
         for (int i = 0; i < Friend.Count; i++)
         {
-            if (Friend[i].Type == 3)
+            if (Friend[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 return FriendSpriteAll[Friend[i].ItemSN];
             }
@@ -709,7 +707,7 @@ public class CharInfoSetting : MonoBehaviour
         for (int i = 0; i < MyCharInfo.Count; i++)
         {
 
-            if (MyCharInfo[i].Type == 2)
+            if (MyCharInfo[i].Type == (int)ITEMTYPE.BOOK)
             {
                 BookItemList.Add(MyCharInfo[i].ItemSN);
 
@@ -755,9 +753,7 @@ public class CharInfoSetting : MonoBehaviour
 
         txtMSG.text = XmlDataManager.inst().GetChar().strMSG;
 
-        SystemLanguage slLanguage = LanguageMgr.current.GetMyLanguage();
-
-        if(slLanguage == SystemLanguage.Korean)
+        if(LanguageMgr.current.GetMyLanguage() == SystemLanguage.Korean)
         {
             txtRanking.text = "전국 " + XmlDataManager.inst().GetChar().iAllRank + "짱";
         }
@@ -779,7 +775,7 @@ public class CharInfoSetting : MonoBehaviour
         for(int i =0; i < MyCharInfo.Count; i++)
         {
 
-            if(MyCharInfo[i].Type == 0)
+            if(MyCharInfo[i].Type == (int)ITEMTYPE.DRESS)
             {
                 if(MyCharInfo[i].ItemSN > iIndex)
                 {

@@ -35,7 +35,7 @@ public class CharItemPrint : MonoBehaviour
 
         for (int i = 0; i < Friend.Count; i++)
         {
-            if (Friend[i].Type == 3)
+            if (Friend[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 iFriend = Friend[i].ItemSN;
             }

@@ -78,10 +78,7 @@ public class CitySelect : MonoBehaviour {
     /// </summary>
     public void OnSecond(int value)
     {
-        // The local list is named Second and hides the dropdown field of the same name for the
-        // rest of this method. Every use of the dropdown below has to go through this.Second;
-        // without the this., the dropdown calls would be made on the list and would not compile.
-        List<string> Second = GetSecondList(value);
+        List<string> SecondList = GetSecondList(value);
 
         // Cached from First itself before the other two lists change; this method never changes
         // First.
@@ -91,7 +88,7 @@ public class CitySelect : MonoBehaviour {
         // Clearing before adding replaces the previous province's districts instead of appending
         // to them.
         this.Second.ClearOptions();
-        this.Second.AddOptions(Second);
+        this.Second.AddOptions(SecondList);
 
         this.Third.ClearOptions();
         // Builds Third from GetThirdList(First.value, 0), the first district of the new province,
@@ -5774,7 +5771,7 @@ public class CitySelect : MonoBehaviour {
     /// </summary>
     public void OnThird(int value)
     {
-        List<string> Third = GetThirdList(First.value, value);
+        List<string> ThirdList = GetThirdList(First.value, value);
 
         // Read after Second holds its current list. When OnSecond calls this, Second has already
         // been rebuilt there, so the caption belongs to the new province.
@@ -5785,7 +5782,7 @@ public class CitySelect : MonoBehaviour {
         // Replaces the options instead of appending, so no neighbourhood of the previous district
         // is kept. An empty list from GetThirdList leaves Third with no options.
         this.Third.ClearOptions();
-        this.Third.AddOptions(Third);
+        this.Third.AddOptions(ThirdList);
 
         // Records strThird and iThird from the rebuilt Third before iThird is reset below.
         OnLast(0);

@@ -8,7 +8,7 @@ public class DisActi : MonoBehaviour
     public int Timer = 5;
     void OnEnable()
     {
-        Invoke("Disss", Timer);
+        Invoke("DisActive", Timer);
     }
 
     /// <summary>
@@ -17,10 +17,10 @@ public class DisActi : MonoBehaviour
     /// </summary>
     void OnDisable()
     {
-        CancelInvoke("Disss");
+        CancelInvoke("DisActive");
     }
 
-    void Disss()
+    void DisActive()
     {
         this.gameObject.SetActive(false);
     }

@@ -18,14 +18,13 @@ public class DragDpiSet : MonoBehaviour
     {
         if (this.eventSystem != null)
         {
-            // Despite the name this holds dots per inch; the division by 2.54 below turns it into
-            // dots per centimetre.
-            float dotsPerCm = Screen.dpi;
+            // The division by 2.54 below turns dots per inch into dots per centimetre.
+            float dotsPerInch = Screen.dpi;
             // Screen.dpi is 0 when the device does not report it. Using 1 leaves a threshold of 0
             // pixels, so any movement starts a drag.
-            if (dotsPerCm == 0.0) dotsPerCm = 1;
+            if (dotsPerInch == 0.0) dotsPerInch = 1;
             // Example: at 320 dpi, 1.7 × 320 / 2.54 ≈ 214 pixels.
-            eventSystem.pixelDragThreshold = (int)(this.dragThresholdCM * dotsPerCm / inchToCm);
+            eventSystem.pixelDragThreshold = (int)(this.dragThresholdCM * dotsPerInch / inchToCm);
         }
     }
 

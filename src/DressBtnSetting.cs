@@ -22,7 +22,7 @@ public class DressBtnSetting : MonoBehaviour {
         Name.text = itemInfo.strName;
         Msg.text = itemInfo.strContent2;
         // Same 0.0001 display scaling as books: 25000 shows as 2.5.
-        string Gold = ((float)itemInfo.iPrice * 0.0001f).ToString();
+        string Gold = (itemInfo.iPrice * 0.0001f).ToString();
         Price.text = Gold + LanguageMgr.current.GetMsg(1277) + itemInfo.iBread + LanguageMgr.current.GetMsg(1278);
         OnDrawImage();
     }
@@ -33,7 +33,7 @@ public class DressBtnSetting : MonoBehaviour {
         for (int i = 0; i < infoList.Count; ++i)
         {
             // A dress counts as owned when it has Type 0 and the same serial.
-            if (infoList[i].Type == 0 && infoList[i].ItemSN == iIndex)
+            if (infoList[i].Type == (int)ITEMTYPE.DRESS && infoList[i].ItemSN == iIndex)
             {
                 BtnText.text = LanguageMgr.current.GetMsg(1673); //구매함";
                 BtnColor.color = Red;

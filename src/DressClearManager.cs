@@ -50,7 +50,7 @@ public class DressClearManager : MonoBehaviour
         // iIndex stays below 10.
         for (int i = 0; i < MyCharInfo.Count; i++)
         {
-            if (MyCharInfo[i].Type == 0)
+            if (MyCharInfo[i].Type == (int)ITEMTYPE.DRESS)
             {
                 if (MyCharInfo[i].ItemSN > iIndex)
                 {

@@ -29,7 +29,7 @@ public class FightManager : MonoBehaviour
     /// <summary>
     /// Set by FirstAttack and used up by the next SetFightIdx.
     /// </summary>
-    private bool FistAttackCheck;
+    private bool FirstAttackCheck;
     public Image EnemyImage;
     public Text EnemyName;
     public Text EnemyText;
@@ -74,7 +74,7 @@ public class FightManager : MonoBehaviour
     public void FirstAttack(byte Result)
     {
         m_FightClick.FirstAtk = Result;
-        FistAttackCheck = true;
+        FirstAttackCheck = true;
     }
     /// <summary>
     /// FirstAttack must come before this call if its value is meant to count, because the flag it
@@ -84,13 +84,13 @@ public class FightManager : MonoBehaviour
     /// </summary>
     public void SetFightIdx(int _iFightIndex)
     {
-        if (FistAttackCheck == false)
+        if (FirstAttackCheck == false)
         {
             FirstAttack(0);
         }
         // Clearing the flag makes one FirstAttack call protect FirstAtk through exactly one
         // SetFightIdx.
-        FistAttackCheck = false;
+        FirstAttackCheck = false;
 
         // The field is static, so this can be called while the screen is inactive. OnEnable reads
         // it at once, so it has to be set before the object is enabled.

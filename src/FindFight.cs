@@ -14,8 +14,8 @@ public class FindFight : MonoBehaviour
 
 	private float LoadingTimer = 0.0f;
 	
-	private int iMymmr = 0;
-	private float fMysdw = 0;
+	private int iOtherMmr = 0;
+	private float fOtherSdw = 0;
 
 	private string strOtherName;
 	private string Msg;
@@ -85,8 +85,8 @@ public class FindFight : MonoBehaviour
 		NameText.text = string.Format("이름:{0}\n주소:{1}\n점수:{2}\nSDW:{3}",RecvName,Address,mmr,Sdw);
 		Msg = RecvMsg;
 		strOtherName = RecvName;
-		iMymmr = mmr;
-		fMysdw = Sdw;
+		iOtherMmr = mmr;
+		fOtherSdw = Sdw;
 		FindSucces = true;
 	}
 	

@@ -51,11 +51,11 @@ public class FriendClearManager : MonoBehaviour
 
                     for (int p = 0; p < Friend.Count; p++)
                     {
-                        if (Friend[p].Type == 3)
+                        if (Friend[p].Type == (int)ITEMTYPE.FRIEND)
                         {
                             // Slot 9 is shown when the character owns companion serial 9 or 10;
                             // otherwise it stays hidden and gets no placeholder.
-                            if(Friend[p].ItemSN == 9 || Friend[p].ItemSN == 10)
+                            if(Friend[p].ItemSN == (int)CHATINGINDEX.HINA || Friend[p].ItemSN == (int)CHATINGINDEX.MIKO)
                             m_ItemObj[i].SetActive(true);
                         }
                     }

@@ -40,7 +40,7 @@ public class GirlChat : MonoBehaviour {
 		{
 			// Each friend's message ids for one variant sit a fixed step apart across variants,
 			// e.g. 742, 751, 760, 769, 778 step by 9.
-			case 0:	// 알고리듬
+			case (int)CHATINGINDEX.ALICE:	// 알고리듬
 				// iSeq 0 and 2 are friend lines with the friend portrait; iSeq 1 is the player's
 				// reply with the equipped sprite.
 				switch(iSeq)
@@ -80,11 +80,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 					
-			case 1:	// 조민표
+			case (int)CHATINGINDEX.YUKI:	// 조민표
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(787);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(788);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(797);
@@ -104,7 +104,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(787);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(790);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(799);
@@ -115,11 +115,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 2:	// 콘첸티노
+			case (int)CHATINGINDEX.PURIN:	// 콘첸티노
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(833);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(834);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(843);
@@ -139,7 +139,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(833);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(836);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(845);
@@ -150,11 +150,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 3:	// 자퀸
+			case (int)CHATINGINDEX.RIE:	// 자퀸
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(879);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(880);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(889);
@@ -174,7 +174,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(879);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(882);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(891);
@@ -185,11 +185,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 4:	// 이마
+			case (int)CHATINGINDEX.MIRAI:	// 이마
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(925);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(926);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(935);
@@ -209,7 +209,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(925);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(928);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(937);
@@ -220,11 +220,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 5:	// 히에로니머스
+			case (int)CHATINGINDEX.KYOKO:	// 히에로니머스
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(971);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(972);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(981);
@@ -244,7 +244,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(971);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(974);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(983);
@@ -255,11 +255,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 6:	// 페기
+			case (int)CHATINGINDEX.LEENA:	// 페기
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(1017);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1018);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1027);
@@ -279,7 +279,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(1017);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1020);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1029);
@@ -290,13 +290,13 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 7:	// 하프
+			case (int)CHATINGINDEX.ARISU:	// 하프
 				switch(iSeq)
 				{
 					case 0:
 						// Name id 1245 does not follow the pattern of the other cases, where the
 						// name id sits one below the first message id (1063 here).
-						Name.text = LanguageMgr.current.GetMsg(1245);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1063);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1072);
@@ -316,7 +316,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(1245);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1065);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1074);
@@ -327,11 +327,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 8:	// 닥산
+			case (int)CHATINGINDEX.NATSUKI:	// 닥산
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(1108);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1109);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1118);
@@ -351,7 +351,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(1108);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1111);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1120);
@@ -362,11 +362,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 9:	// DM아라타
+			case (int)CHATINGINDEX.HINA:	// DM아라타
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(1154);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1155);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1164);
@@ -388,7 +388,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(1154);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1157);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1166);
@@ -399,11 +399,11 @@ public class GirlChat : MonoBehaviour {
 				}
 			break;
 			
-			case 10:	// 알토리우스
+			case (int)CHATINGINDEX.MIKO:	// 알토리우스
 				switch(iSeq)
 				{
 					case 0:
-						Name.text = LanguageMgr.current.GetMsg(1200);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						// Variant ids in this case do not step evenly (1201, 1209, 1218, 1228,
 						// 1236), so they cannot be computed from a fixed stride.
@@ -425,7 +425,7 @@ public class GirlChat : MonoBehaviour {
 					break;
 					
 					case 2:
-						Name.text = LanguageMgr.current.GetMsg(1200);
+						Name.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);
 						SpriteImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						if(iRand == 0)Message.text = LanguageMgr.current.GetMsg(1203);
 						else if(iRand == 1)Message.text = LanguageMgr.current.GetMsg(1211);
@@ -468,7 +468,7 @@ public class GirlChat : MonoBehaviour {
 		List<ITEMINFO> ItemList = XmlDataManager.inst().GetChar().Item;
 		for(int iCount = 0; iCount < ItemList.Count; iCount++)
 		{
-			if(ItemList[iCount].Type != 3)continue;
+			if(ItemList[iCount].Type != (int)ITEMTYPE.FRIEND)continue;
 			
 			// The first line is shown before iFriendInex is stored; both use the same ItemSN.
 			SetWindowMessage(ItemList[iCount].ItemSN);

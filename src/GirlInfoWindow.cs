@@ -33,7 +33,7 @@ public class GirlInfoWindow : MonoBehaviour
             }
         }
 
-        SetInfo(0);
+        SetInfo((int)CHATINGINDEX.ALICE);
     }
 
     public void SetIndexInfo(int iIndex)
@@ -76,25 +76,21 @@ public class GirlInfoWindow : MonoBehaviour
             }
             else if (_iinfo[i].Type == (int)ITEMTYPE.BOOTY)
             {
-                ITEMOBJECT _item = ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN);
-                m_fEquipItem += _item.fSDW;
+                m_fEquipItem += ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN).fSDW;
             }
             else if (_iinfo[i].Type == (int)ITEMTYPE.FRIEND)
             {
-                ITEMOBJECT _item = ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN);
-                m_fGirlFriend += _item.fSDW;
+                m_fGirlFriend += ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN).fSDW;
             }
             else if (_iinfo[i].Type == (int)ITEMTYPE.BOOK)
             {
-                ITEMOBJECT _item = ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN);
-                m_fEnchant += _item.fSDW;
+                m_fEnchant += ItemManager.current.GetItemInfo((ITEMTYPE)_iinfo[i].Type, _iinfo[i].ItemSN).fSDW;
             }
         }
 
         // This lookup runs even when no dress is owned, so GetItemInfo must accept DRESS index -1
         // and return an object.
-        ITEMOBJECT _item2 = ItemManager.current.GetItemInfo(ITEMTYPE.DRESS, m_iDress);
-        m_fClothes += _item2.fSDW;
+        m_fClothes += ItemManager.current.GetItemInfo(ITEMTYPE.DRESS, m_iDress).fSDW;
 
         // Stored values are fractions: 0.05 becomes 5.00%.
         m_fClothes *= 100f;

@@ -206,7 +206,7 @@ public class ItemManager : MonoBehaviour
                 switch(SN)
                 {
                     // Serial 0 never sets fBuySDW, so it keeps whatever the record starts with.
-                    case 0:
+                    case (int)CHATINGINDEX.ALICE:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
                         itemObj.strName = LanguageMgr.current.GetMsg(741);
@@ -216,10 +216,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0f;
                         break;
 
-                    case 1:
+                    case (int)CHATINGINDEX.YUKI:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(787);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);
                         itemObj.strContent1 = "+10% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1247);
                         itemObj.iPrice = 1000;
@@ -227,10 +227,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.1f;
                         break;
 
-                    case 2:
+                    case (int)CHATINGINDEX.PURIN:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(833);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);
                         itemObj.strContent1 = "+20% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1248);
                         itemObj.iPrice = 2000;
@@ -238,10 +238,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.2f;
                         break;
 
-                    case 3:
+                    case (int)CHATINGINDEX.RIE:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(879);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);
                         itemObj.strContent1 = "+30% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1249);
                         itemObj.iPrice = 2000;
@@ -251,10 +251,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.3f;
                         break;
 
-                    case 4:
+                    case (int)CHATINGINDEX.MIRAI:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(925);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);
                         itemObj.strContent1 = "+40% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1250);
                         itemObj.iPrice = 2000;
@@ -262,10 +262,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.4f;
                         break;
 
-                    case 5:
+                    case (int)CHATINGINDEX.KYOKO:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(971);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);
                         itemObj.strContent1 = "+50% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1251);
                         itemObj.iPrice = 2000;
@@ -273,10 +273,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.5f;
                         break;
 
-                    case 6:
+                    case (int)CHATINGINDEX.LEENA:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(1017);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);
                         itemObj.strContent1 = "+60% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1252);
                         itemObj.iPrice = 2000;
@@ -284,10 +284,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.6f;
                         break;
 
-                    case 7:
+                    case (int)CHATINGINDEX.ARISU:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(1245);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);
                         itemObj.strContent1 = "+70% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1253);
                         itemObj.iPrice = 2000;
@@ -295,10 +295,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.7f;
                         break;
 
-                    case 8:
+                    case (int)CHATINGINDEX.NATSUKI:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(1108);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);
                         itemObj.strContent1 = "+80% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1254);
                         itemObj.iPrice = 2000;
@@ -306,10 +306,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.8f;
                         break;
 
-                    case 9:
+                    case (int)CHATINGINDEX.HINA:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(1154);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);
                         itemObj.strContent1 = "+90% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1255);
                         itemObj.iPrice = 2000;
@@ -317,10 +317,10 @@ public class ItemManager : MonoBehaviour
                         itemObj.fSDW = 0.9f;
                         break;
 
-                    case 10:
+                    case (int)CHATINGINDEX.MIKO:
                         itemObj.Type = ITEMTYPE.FRIEND;
                         itemObj.iSN = SN;
-                        itemObj.strName = LanguageMgr.current.GetMsg(1200);
+                        itemObj.strName = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);
                         itemObj.strContent1 = "+100% SDW";
                         itemObj.strContent2 = LanguageMgr.current.GetMsg(1256);
                         itemObj.iPrice = 2000;

@@ -102,15 +102,15 @@ public class NetBBang : MonoBehaviour
     {
         Me.sprite = m_Sprite[MyRps];
         SelectObj.SetActive(false);
-        int MyOtRps = UnityEngine.Random.Range(0, 3);
-        Other.sprite = m_Sprite[MyOtRps];
+        int OtherRps = UnityEngine.Random.Range(0, 3);
+        Other.sprite = m_Sprite[OtherRps];
         ExitBtn.SetActive(true);
 
         // The player wins when 0 beats 2, 1 beats 0 and 2 beats 1. The exit button is hidden on a
         // win.
-        if ((MyRps == 0 && MyOtRps == 2) ||
-            (MyRps == 1 && MyOtRps == 0) ||
-            (MyRps == 2 && MyOtRps == 1))
+        if ((MyRps == 0 && OtherRps == 2) ||
+            (MyRps == 1 && OtherRps == 0) ||
+            (MyRps == 2 && OtherRps == 1))
         {
             RPSResultText.text = LanguageMgr.current.GetMsg(1402);
             fightManager.FirstAttack(2);
@@ -125,7 +125,7 @@ public class NetBBang : MonoBehaviour
         }
 
         // A draw replaces the result text set above and turns the button into a replay.
-        if (MyRps == MyOtRps)
+        if (MyRps == OtherRps)
         {
             RPSResultText.text = LanguageMgr.current.GetMsg(1404);
             RPSBtnText.text = LanguageMgr.current.GetMsg(1405);

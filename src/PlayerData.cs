@@ -38,10 +38,10 @@ public class PlayerData : MonoBehaviour {
         XmlDataManager.inst().characters.Clear();
         CharacterInfo characterInfo = new CharacterInfo();
         ITEMINFO item = new ITEMINFO();
-        item.Type = 0;// 복이 가지고있는 책
+        item.Type = (int)ITEMTYPE.DRESS;// 복이 가지고있는 책
         characterInfo.Item.Add(item);
         item = new ITEMINFO();
-        item.Type = 3;// 복이 시작할때 있는 책 
+        item.Type = (int)ITEMTYPE.FRIEND;// 복이 시작할때 있는 책 
         characterInfo.Item.Add(item);     
         XmlDataManager.inst().characters.Add(characterInfo);
         // -1 means no book is equipped.
@@ -60,11 +60,11 @@ public class PlayerData : MonoBehaviour {
         {
             CharacterInfo characterInfo = new CharacterInfo();
             ITEMINFO item = new ITEMINFO();
-            item.Type = 0;// 복이 가지고있는 책
+            item.Type = (int)ITEMTYPE.DRESS;// 복이 가지고있는 책
             characterInfo.Item.Add(item);
 
             item = new ITEMINFO();
-            item.Type = 3;// 복이 가지고있는 책
+            item.Type = (int)ITEMTYPE.FRIEND;// 복이 가지고있는 책
             characterInfo.Item.Add(item);
 
             characterInfo.Money = 100000;

@@ -251,9 +251,8 @@ public class RewardItem : MonoBehaviour {
 		} else {
 			DropImage.gameObject.SetActive (true);
 			ItemImage.gameObject.SetActive (true);
-			Sprite mySprite = m_ItemSprite [Index];
 			// The drop preview and the reward window always show the same sprite.
-			DropImage.sprite = ItemImage.sprite = mySprite;
+			DropImage.sprite = ItemImage.sprite = m_ItemSprite [Index];
 			ItemSDW.text = GetItemSDW (Index);
 			ItemMsg.text = GetItemMSG (Index);
 		}
@@ -263,7 +262,7 @@ public class RewardItem : MonoBehaviour {
 	/// Returns the drop chance in percent for a stage. Stage 1 gives nothing until the tutorial has
 	/// ended.
 	/// </summary>
-	int SetItemChance(int Index){
+	int GetItemChance(int Index){
 		switch(Index){
 		case 0:
 			return 100;
@@ -356,7 +355,7 @@ public class RewardItem : MonoBehaviour {
 		// Stages 33 and up show only the chance. Lower stages also show the same bonus tiers as
 		// GetItemSDW.
 		if (FightManager.m_iFightIndex >= 33) {
-			Droptxt.text = LanguageMgr.current.GetMsg (1358) + " " + SetItemChance (FightManager.m_iFightIndex).ToString () + "%";
+			Droptxt.text = LanguageMgr.current.GetMsg (1358) + " " + GetItemChance (FightManager.m_iFightIndex).ToString () + "%";
 			return;
 		} else {
 			string strSDW = string.Empty;
@@ -368,7 +367,7 @@ public class RewardItem : MonoBehaviour {
 				strSDW = ", SDW +4.5% SDW";
 			}
 
-			Droptxt.text =  LanguageMgr.current.GetMsg (1358) + " " + SetItemChance (FightManager.m_iFightIndex).ToString () + "%" + strSDW;
+			Droptxt.text =  LanguageMgr.current.GetMsg (1358) + " " + GetItemChance (FightManager.m_iFightIndex).ToString () + "%" + strSDW;
 		}
 	}
 
@@ -377,7 +376,7 @@ public class RewardItem : MonoBehaviour {
 	/// </summary>
 	public string GetDropInfo(int iIndex){
 		if (iIndex >= 33) {
-			return LanguageMgr.current.GetMsg (1358) + " " + SetItemChance (iIndex).ToString () + "%";
+			return LanguageMgr.current.GetMsg (1358) + " " + GetItemChance (iIndex).ToString () + "%";
 		} else {
 			string strSDW = string.Empty;
 			if (iIndex <= 10) {
@@ -388,7 +387,7 @@ public class RewardItem : MonoBehaviour {
 				strSDW = ", SDW +4.5% SDW";
 			}
 
-			return LanguageMgr.current.GetMsg (1358) + " " + SetItemChance (iIndex).ToString () + "%" + strSDW;
+			return LanguageMgr.current.GetMsg (1358) + " " + GetItemChance (iIndex).ToString () + "%" + strSDW;
 		}
 	}
 
@@ -478,7 +477,7 @@ public class RewardItem : MonoBehaviour {
 		// 30 drops on rolls 0–29, and chance 100 always drops.
 		int ChanceNum = UnityEngine.Random.Range(0,100);
 	
-		if(ChanceNum < SetItemChance(FightManager.m_iFightIndex)){
+		if(ChanceNum < GetItemChance(FightManager.m_iFightIndex)){
 			SetItemWindow(FightManager.m_iFightIndex);
 			// The window opens only if the item is new. Progress is saved either way.
 			if (GetBootyitem (FightManager.m_iFightIndex)) {
@@ -495,14 +494,14 @@ public class RewardItem : MonoBehaviour {
 	public bool GetBootyitem(int iIndex){
 		List<ITEMINFO> ItemList = XmlDataManager.inst ().GetChar ().Item;
 		for (int i = 0; i < ItemList.Count; i++) {
-			if (ItemList [i].Type == 1 && ItemList [i].ItemSN == iIndex) {
+			if (ItemList [i].Type == (int)ITEMTYPE.BOOTY && ItemList [i].ItemSN == iIndex) {
 				return false;
 			}
 		}
 
 		ITEMINFO NewItem = new ITEMINFO ();
 		NewItem.ItemSN = iIndex;
-		NewItem.Type = 1;
+		NewItem.Type = (int)ITEMTYPE.BOOTY;
 		XmlDataManager.inst ().GetChar ().Item.Add (NewItem);
 		PlayerData.current.PlayerDataSave ();
 		return true;

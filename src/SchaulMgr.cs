@@ -376,9 +376,7 @@ public class SchaulMgr : MonoBehaviour
 
     public int GetTiredInfoList(DayEventType Type, int iIndex)
     {
-        int iTired = 0;
-
-        return iTired;
+        return 0;
     }
 
     /// <summary>
@@ -886,8 +884,7 @@ public class SchaulMgr : MonoBehaviour
         // -1000, which the clamp below brings to 0.
         if (BreadToggle[0].isOn == false && BreadToggle[1].isOn == false)
         {
-            int iTired = GetTired();
-            XmlDataManager.inst().GetChar().Fatigue += iTired;
+            XmlDataManager.inst().GetChar().Fatigue += GetTired();
         }
         else
         {
@@ -1693,7 +1690,7 @@ public class SchaulMgr : MonoBehaviour
         {
             // Looks for an item with Type 2 and ItemSN 10. The book event needs it as well as its
             // counter.
-            if (ItemList[i].Type == 2 && ItemList[i].ItemSN == 10)
+            if (ItemList[i].Type == (int)ITEMTYPE.BOOK && ItemList[i].ItemSN == 10)
             {
                 Bread = true;
             }

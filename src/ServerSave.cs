@@ -20,8 +20,7 @@ public class ServerSave : MonoBehaviour
     public void OnServerLoadSend()
     {
         // Sn is static and shared. TryParse sets it to 0 when the text is not an integer.
-        bool bInt = int.TryParse(InputInfo.text, out Sn);
-        if (bInt == true)
+        if (int.TryParse(InputInfo.text, out Sn))
         {
             SaveServerobj.FILE_LOAD_BEGIN_SEND(Sn);
             LoadObj.SetActive(true);

@@ -77,7 +77,7 @@ public class SkillManagerNet : MonoBehaviour
         List<ITEMINFO> infoList = XmlDataManager.inst().GetChar().Item;
         for (int i = 0; i < infoList.Count; ++i)
         {
-            if (infoList[i].Type == 1)
+            if (infoList[i].Type == (int)ITEMTYPE.BOOTY)
             {
                 if (infoList[i].ItemSN <= 43 && infoList[i].ItemSN >= 33)
                 {

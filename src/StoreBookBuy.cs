@@ -118,7 +118,7 @@ public class StoreBookBuy : MonoBehaviour
         for (int i = 0; i < infoList.Count; ++i)
         {
             // Rejects a repurchase of an owned book before the payment-type buttons appear.
-            if (infoList[i].Type == 2 && infoList[i].ItemSN == iIndex)
+            if (infoList[i].Type == (int)ITEMTYPE.BOOK && infoList[i].ItemSN == iIndex)
             {
                 ResultMsg.OnSystemMessage(LanguageMgr.current.GetMsg(1401)); //"이미 구매한 책 입니다.";
                 return;

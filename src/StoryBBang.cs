@@ -95,26 +95,26 @@ public class StoryBBang : MonoBehaviour
     {
         Me.sprite = m_Sprite[MyRps];
         SelectObj.SetActive(false);
-        int MyOtRps = UnityEngine.Random.Range(0, 3);
+        int OtherRps = UnityEngine.Random.Range(0, 3);
         // Until the tutorial is finished the opponent is forced to the losing choice, so the
         // player always wins. This also rules out a draw.
         if (!XmlDataManager.inst().GetChar().TutorialEnd)
         {
             if (MyRps == 0)
-                MyOtRps = 2;
+                OtherRps = 2;
             if (MyRps == 1)
-                MyOtRps = 0;
+                OtherRps = 0;
             if (MyRps == 2)
-                MyOtRps = 1;
+                OtherRps = 1;
         }
-        Other.sprite = m_Sprite[MyOtRps];
+        Other.sprite = m_Sprite[OtherRps];
         ExitBtn.SetActive(true);
 
         // The player wins when 0 beats 2, 1 beats 0 and 2 beats 1. The lose text uses a different
         // message id from the network version.
-        if ((MyRps == 0 && MyOtRps == 2) ||
-            (MyRps == 1 && MyOtRps == 0) ||
-            (MyRps == 2 && MyOtRps == 1))
+        if ((MyRps == 0 && OtherRps == 2) ||
+            (MyRps == 1 && OtherRps == 0) ||
+            (MyRps == 2 && OtherRps == 1))
         {
             RPSResultText.text = LanguageMgr.current.GetMsg(1402);
             fightManager.FirstAttack(2);
@@ -128,7 +128,7 @@ public class StoryBBang : MonoBehaviour
 
         // A draw replaces the result text set above and offers a replay. FirstAttack has already
         // been called with 1 and is called again on the next round.
-        if (MyRps == MyOtRps)
+        if (MyRps == OtherRps)
         {
             RPSResultText.text = LanguageMgr.current.GetMsg(1404);
             RPSBtnText.text = LanguageMgr.current.GetMsg(1405);

@@ -14,7 +14,7 @@ public class ToonSceneEnding : MonoBehaviour
     bool isStarting = false;
 
     public Text BtnText;
-    int bEndCnt = 0;
+    int iEndCnt = 0;
 
     public Scrollbar m_Slider;
 
@@ -33,7 +33,7 @@ public class ToonSceneEnding : MonoBehaviour
         ToonImage.sprite = ToonSprite[iIndex];
         gameObject.SetActive(true);
         BtnText.text = LanguageMgr.current.GetMsg(1704);
-        bEndCnt = 0;
+        iEndCnt = 0;
     }
 
     /// <summary>
@@ -42,19 +42,19 @@ public class ToonSceneEnding : MonoBehaviour
     /// </summary>
     public void OnClickNext()
     {
-        if (bEndCnt >= 2)
+        if (iEndCnt >= 2)
         {
-            bEndCnt = 0;
+            iEndCnt = 0;
             gameObject.SetActive(false);
             return;
         }
 
-        if (bEndCnt == 1)
+        if (iEndCnt == 1)
             BtnText.text = LanguageMgr.current.GetMsg(1779);
 
-        bEndCnt++;
+        iEndCnt++;
         ToonImage.transform.localPosition = new Vector3(ToonImage.transform.localPosition.x, -3000f, ToonImage.transform.localPosition.z);
-        ToonImage.sprite = ToonSprite[m_iIndex + bEndCnt];
+        ToonImage.sprite = ToonSprite[m_iIndex + iEndCnt];
 
     }
 

@@ -117,9 +117,7 @@ public class XmlDataManager  {
 	
 	int Security(List<CharacterInfo> Item)
 	{
-		int iCode = 0;
-		
-		return iCode;
+		return 0;
 	}
 	
 	/// <summary>
@@ -178,13 +176,13 @@ public class XmlDataManager  {
 	void XmlSaveUTF8(string path)
 	{
 		
-		XmlSerializer Json = new XmlSerializer(typeof(List<CharacterInfo>));
+		XmlSerializer serializer = new XmlSerializer(typeof(List<CharacterInfo>));
 		
 		
 		using(FileStream stream = new FileStream(path, FileMode.Create))
 		{
 			StreamWriter writer = new StreamWriter(stream, Encoding.UTF8);
-			Json.Serialize(writer, characters);
+			serializer.Serialize(writer, characters);
 			writer.Close();
 			stream.Close();
 		}
@@ -216,19 +214,19 @@ public class XmlDataManager  {
 	
 	void XmlSave(string path)
 	{
-		XmlSerializer Json = new XmlSerializer(typeof(List<CharacterInfo>));
+		XmlSerializer serializer = new XmlSerializer(typeof(List<CharacterInfo>));
 		using(FileStream stream = new FileStream(path, FileMode.Create))
 		{
-			Json.Serialize(stream, characters);
+			serializer.Serialize(stream, characters);
 		}
 	}
 
 	void XmlSave(System.Type type,string path)
 	{
-		XmlSerializer Json = new XmlSerializer(type);
+		XmlSerializer serializer = new XmlSerializer(type);
 		using(FileStream stream = new FileStream(path, FileMode.Create))
 		{
-			Json.Serialize(stream, characters);
+			serializer.Serialize(stream, characters);
 		}
 	}
 	
@@ -242,22 +240,22 @@ public class XmlDataManager  {
 		
 		try
 		{
-			XmlSerializer Json = new XmlSerializer(typeof(List<CharacterInfo>));
+			XmlSerializer serializer = new XmlSerializer(typeof(List<CharacterInfo>));
 			using(FileStream stream = new FileStream(path, FileMode.Open))
 			{
 				StreamReader reader = new StreamReader(stream, Encoding.UTF8);
-				Temp = (List<CharacterInfo>)Json.Deserialize(reader);
+				Temp = (List<CharacterInfo>)serializer.Deserialize(reader);
 				reader.Close();
 				stream.Close();
 			}
 		}
 		catch
 		{
-			XmlSerializer Json = new XmlSerializer(typeof(List<CharacterInfo>));
+			XmlSerializer serializer = new XmlSerializer(typeof(List<CharacterInfo>));
 			using(FileStream stream = new FileStream(GetPathTemp(), FileMode.Open))
 			{
 				StreamReader reader = new StreamReader(stream, Encoding.UTF8);
-				Temp = (List<CharacterInfo>)Json.Deserialize(reader);
+				Temp = (List<CharacterInfo>)serializer.Deserialize(reader);
 				reader.Close();
 				stream.Close();
 			}
@@ -265,11 +263,11 @@ public class XmlDataManager  {
 		// A null result, for example from a root-only document, also falls back to the temp file.
 		if (Temp == null)
 		{
-			XmlSerializer Json = new XmlSerializer(typeof(List<CharacterInfo>));
+			XmlSerializer serializer = new XmlSerializer(typeof(List<CharacterInfo>));
 			using(FileStream stream = new FileStream(GetPathTemp(), FileMode.Open))
 			{
 				StreamReader reader = new StreamReader(stream, Encoding.UTF8);
-				Temp = (List<CharacterInfo>)Json.Deserialize(reader);
+				Temp = (List<CharacterInfo>)serializer.Deserialize(reader);
 				reader.Close();
 				stream.Close();
 			}
@@ -280,7 +278,7 @@ public class XmlDataManager  {
 	/// <summary>
 	/// pos receives the byte count; sizes past int range would overflow the cast.
 	/// </summary>
-	public byte[] GetFileDate(out int pos)
+	public byte[] GetFileData(out int pos)
 	{
 		FileStream fs = new FileStream(GetPath(), FileMode.Open);
 		int size = ((int)fs.Length);
@@ -297,10 +295,10 @@ public class XmlDataManager  {
 
 	public List<CharacterInfo> XmlLoad(string path)
 	{
-		XmlSerializer Json = new XmlSerializer(typeof(List<CharacterInfo>));
+		XmlSerializer serializer = new XmlSerializer(typeof(List<CharacterInfo>));
 		using(FileStream stream = new FileStream(path, FileMode.Open))
 		{
-			return (Json.Deserialize(stream) as List<CharacterInfo>);
+			return (serializer.Deserialize(stream) as List<CharacterInfo>);
 		}
 	}
 }

@@ -25,13 +25,13 @@ namespace GoogleMobileAds.Common
 
         /// <summary>
         /// Returns a list of all assets available from the parent 
-        /// <see cref="GoogleMobileAds.Api.CustomNativeTemplateCodecSpecification"/>
+        /// <see cref="GoogleMobileAds.Api.CustomNativeTemplateAd"/>
         /// </summary>
         /// <returns>The available asset names.</returns>
         List<string> GetAvailableAssetNames();
 
         /// <summary>
-        /// Returns the requested string value from the CustomNativeTemplateCodecSpecfication.
+        /// Returns the requested string value from the CustomNativeTemplateAd.
         /// This can be used with assets including:
         ///     Strings
         ///     Ints
