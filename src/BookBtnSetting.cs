@@ -22,7 +22,7 @@ public class BookBtnSetting : MonoBehaviour
         Name.text = itemInfo.strName;
         Msg.text = itemInfo.strContent2;
         // The price is scaled by 0.0001 for display: an iPrice of 25000 shows as 2.5.
-        Price.text = ((float)itemInfo.iPrice * 0.0001f).ToString() + LanguageMgr.current.GetMsg(1277) + itemInfo.iBread + LanguageMgr.current.GetMsg(1278);
+        Price.text = (itemInfo.iPrice * 0.0001f).ToString() + LanguageMgr.current.GetMsg(1277) + itemInfo.iBread + LanguageMgr.current.GetMsg(1278);
         OnDrawImage();
     }
 
@@ -32,7 +32,7 @@ public class BookBtnSetting : MonoBehaviour
         for (int i = 0; i < infoList.Count; ++i)
         {
             // Owned books are matched by Type 2 and serial.
-            if (infoList[i].Type == 2 && infoList[i].ItemSN == iIndex)
+            if (infoList[i].Type == (int)ITEMTYPE.BOOK && infoList[i].ItemSN == iIndex)
             {
                 BtnText.text = LanguageMgr.current.GetMsg(1685);
                 BtnColor.color = Red;

@@ -161,14 +161,14 @@ public class CMainTitle : MonoBehaviour
                         {
                             break;
                         }
-                        string nickname = msg.pop_string();
+                        string sdw = msg.pop_string();
+                        string high = msg.pop_string();
+                        string mid = msg.pop_string();
+                        string low = msg.pop_string();
+                        string message = msg.pop_string();
                         string mmr = msg.pop_string();
-                        string play = msg.pop_string();
-                        string winprob = msg.pop_string();
-                        string userlevel = msg.pop_string();
-                        string dduckrank = msg.pop_string();
                         pi++;
-                        allList.InsertPrefab(id, nickname, mmr, play, winprob, userlevel, dduckrank, pi);
+                        allList.InsertPrefab(id, sdw, high, mid, low, message, mmr, pi);
 
 
 
@@ -192,13 +192,13 @@ public class CMainTitle : MonoBehaviour
                         {
                             break;
                         }
-                        string nickname = msg.pop_string();
-                        string play = msg.pop_string();
-                        string winprob = msg.pop_string();
-                        string userlevel = msg.pop_string();
-                        string dduckrank = msg.pop_string();
+                        string sdw = msg.pop_string();
+                        string mid = msg.pop_string();
+                        string low = msg.pop_string();
+                        string message = msg.pop_string();
+                        string mmr = msg.pop_string();
                         pi++;
-                        cityList.InsertPrefab(id, nickname, XmlDataManager.inst().GetChar().iFirst.ToString(), play, winprob, userlevel, dduckrank, pi);
+                        cityList.InsertPrefab(id, sdw, XmlDataManager.inst().GetChar().iFirst.ToString(), mid, low, message, mmr, pi);
 
 
 
@@ -222,12 +222,12 @@ public class CMainTitle : MonoBehaviour
                             break;
                         }
                         pi++;
-                        string nickname = msg.pop_string();
-                        string play = msg.pop_string();
-                        string winprob = msg.pop_string();
-                        string userlevel = msg.pop_string();
+                        string sdw = msg.pop_string();
+                        string low = msg.pop_string();
+                        string message = msg.pop_string();
+                        string mmr = msg.pop_string();
 
-                        guList.InsertPrefab(id, nickname, XmlDataManager.inst().GetChar().iFirst.ToString(), XmlDataManager.inst().GetChar().iSecond.ToString(), play, winprob, userlevel, pi);
+                        guList.InsertPrefab(id, sdw, XmlDataManager.inst().GetChar().iFirst.ToString(), XmlDataManager.inst().GetChar().iSecond.ToString(), low, message, mmr, pi);
 
                         if (pi == 1 && id == XmlDataManager.inst().GetChar().ID)
                         {
@@ -242,7 +242,7 @@ public class CMainTitle : MonoBehaviour
                                 XmlDataManager.inst().GetChar().GuZZang2 = 1;
                                 ITEMINFO temp = new ITEMINFO();
                                 temp.ItemSN = 11;
-                                temp.Type = 0;
+                                temp.Type = (int)ITEMTYPE.DRESS;
                                 XmlDataManager.inst().GetChar().Item.Add(temp);
 
                                 XmlDataManager.inst().GetChar().DressEquipIndex = 11;
@@ -269,8 +269,6 @@ public class CMainTitle : MonoBehaviour
 
                     dongList.ClearParList();
 
-                    string dong = XmlDataManager.inst().GetChar().iThird.ToString();
-
                     int pi = 0;
                     while (true)
                     {
@@ -279,16 +277,16 @@ public class CMainTitle : MonoBehaviour
                         {
                             break;
                         }
-                        string nickname = msg.pop_string();
-                        string play = msg.pop_string();
-                        string winprob = msg.pop_string();
+                        string sdw = msg.pop_string();
+                        string message = msg.pop_string();
+                        string mmr = msg.pop_string();
                         pi++;
-                        dongList.InsertPrefab(id, nickname, XmlDataManager.inst().GetChar().iFirst.ToString(),
-                            XmlDataManager.inst().GetChar().iSecond.ToString(), XmlDataManager.inst().GetChar().iThird.ToString(), play, winprob, pi);
+                        dongList.InsertPrefab(id, sdw, XmlDataManager.inst().GetChar().iFirst.ToString(),
+                            XmlDataManager.inst().GetChar().iSecond.ToString(), XmlDataManager.inst().GetChar().iThird.ToString(), message, mmr, pi);
 
                         if (id == XmlDataManager.inst().GetChar().ID)
                         {
-                            int.TryParse(winprob, out XmlDataManager.inst().GetChar().mmr);
+                            int.TryParse(mmr, out XmlDataManager.inst().GetChar().mmr);
                         }
 
                     }
@@ -314,7 +312,7 @@ public class CMainTitle : MonoBehaviour
                             XmlDataManager.inst().GetChar().GloZang = 1;
                             ITEMINFO temp = new ITEMINFO();
                             temp.ItemSN = 13;
-                            temp.Type = 0;
+                            temp.Type = (int)ITEMTYPE.DRESS;
                             XmlDataManager.inst().GetChar().Item.Add(temp);
 
                             XmlDataManager.inst().GetChar().DressEquipIndex = 13;
@@ -344,7 +342,7 @@ public class CMainTitle : MonoBehaviour
                             XmlDataManager.inst().GetChar().SiZZang = 1;
                             ITEMINFO temp = new ITEMINFO();
                             temp.ItemSN = 12;
-                            temp.Type = 0;
+                            temp.Type = (int)ITEMTYPE.DRESS;
                             XmlDataManager.inst().GetChar().Item.Add(temp);
                             XmlDataManager.inst().GetChar().DressEquipIndex = 12;
                             PlayerData.current.PlayerDataSave();
@@ -385,7 +383,7 @@ public class CMainTitle : MonoBehaviour
                             {
                                 ITEMINFO temp = new ITEMINFO();
                                 temp.ItemSN = 10;
-                                temp.Type = 0;
+                                temp.Type = (int)ITEMTYPE.DRESS;
                                 XmlDataManager.inst().GetChar().Item.Add(temp);
 
                                 XmlDataManager.inst().GetChar().DressEquipIndex = 10;
@@ -405,21 +403,21 @@ public class CMainTitle : MonoBehaviour
             case LineCrushGameServer.PROTOCOL.FIND_PLAYER_ACK:
                 {
                     string id = msg.pop_string();
-                    int rank = msg.pop_int32();
-                    int mmr = msg.pop_int32();
-                    int sdw = msg.pop_int32();
+                    int high = msg.pop_int32();
+                    int mid = msg.pop_int32();
+                    int low = msg.pop_int32();
 
-                    float winprob = msg.pop_float();
-                    string piname = msg.pop_string();
-                    int avata = msg.pop_int32();
-                    int DZNNickName = msg.pop_int32();
+                    float sdw = msg.pop_float();
+                    string message = msg.pop_string();
+                    int mmr = msg.pop_int32();
+                    int dress = msg.pop_int32();
 
                     if (id == string.Empty)
                     {
                         return;
                     }
 
-                    FightInfo.OnPrintInfo(id, rank, mmr, sdw, winprob, piname, avata, DZNNickName);
+                    FightInfo.OnPrintInfo(id, high, mid, low, sdw, message, mmr, dress);
                     break;
                 }
 

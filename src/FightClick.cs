@@ -125,7 +125,7 @@ public class FightClick : MonoBehaviour
 
         for(int i = 0; i < PunchPool.Length; ++ i)
         {
-            PunchPool[i] = Instantiate(PunchEffect, Vector3.zero, Quaternion.identity) as GameObject;
+            PunchPool[i] = Instantiate(PunchEffect, Vector3.zero, Quaternion.identity);
             PunchPool[i].transform.SetParent(transform);
             PunchPool[i].SetActive(false);
         }
@@ -134,7 +134,7 @@ public class FightClick : MonoBehaviour
 
         for (int i = 0; i < PunchPool2.Length; ++i)
         {
-            PunchPool2[i] = Instantiate(PunchEffect2, Vector3.zero, Quaternion.identity) as GameObject;
+            PunchPool2[i] = Instantiate(PunchEffect2, Vector3.zero, Quaternion.identity);
             PunchPool2[i].transform.SetParent(transform);
             PunchPool2[i].SetActive(false);
         }

@@ -91,7 +91,7 @@ public class GirlMessage : MonoBehaviour
 		System.Collections.Generic.List<ITEMINFO> itemlist = XmlDataManager.inst().GetChar().Item;
 		for(int i = 0; i < itemlist.Count; i ++)
 		{
-			if(itemlist[i].Type == 3)
+			if(itemlist[i].Type == (int)ITEMTYPE.FRIEND)
 			{
 				// ItemSN must be 0 to 10 to match a set in SetMessage. Any other value leaves the
 				// texts and answer from the previous round in place.
@@ -99,7 +99,7 @@ public class GirlMessage : MonoBehaviour
 				return;
 			}
 		}
-		SetMessage((int)0);
+		SetMessage(0);
 	}
 
 	void OnDisable()
@@ -158,7 +158,7 @@ public class GirlMessage : MonoBehaviour
 		{
 			// Every case refreshes the sprite with the same call OnEnable already made. Changing
 			// that call changes both places.
-			case 0:
+			case (int)CHATINGINDEX.ALICE:
 				switch(iQIndex)
 				{
 					case 0:
@@ -238,11 +238,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 1:
+			case (int)CHATINGINDEX.YUKI:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(787);//소녀2
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);//소녀2
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(791);//질문메시지
 						
@@ -256,7 +256,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(787);//소녀2
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);//소녀2
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(800);//질문메시지
 						
@@ -272,7 +272,7 @@ public class GirlMessage : MonoBehaviour
 						nodab = true;						
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(787);//소녀2
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);//소녀2
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(809);//질문메시지
 						
@@ -286,7 +286,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(787);//소녀2
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);//소녀2
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(818);//질문메시지
 						
@@ -300,7 +300,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(787);//소녀2
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.YUKI);//소녀2
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(827);//질문메시지
 						
@@ -315,11 +315,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 2:
+			case (int)CHATINGINDEX.PURIN:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(833);//소녀3
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);//소녀3
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(837);//질문메시지
 						
@@ -333,7 +333,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(833);//소녀3
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);//소녀3
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(846);//질문메시지
 						
@@ -347,7 +347,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(833);//소녀3
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);//소녀3
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(855);//질문메시지
 						
@@ -361,7 +361,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(833);//소녀3
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);//소녀3
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(864);//질문메시지
 						
@@ -375,7 +375,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(833);//소녀3
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.PURIN);//소녀3
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(873);//질문메시지
 						
@@ -390,11 +390,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 3:
+			case (int)CHATINGINDEX.RIE:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(879);//소녀4
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);//소녀4
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(883);//질문메시지
 						
@@ -408,7 +408,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(879);//소녀4
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);//소녀4
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(892);//질문메시지
 						
@@ -422,7 +422,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(879);//소녀4
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);//소녀4
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(901);//질문메시지
 						
@@ -436,7 +436,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(879);//소녀4
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);//소녀4
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(910);//질문메시지
 						
@@ -450,7 +450,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(879);//소녀4
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RIE);//소녀4
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(919);//질문메시지
 						
@@ -465,11 +465,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 4:
+			case (int)CHATINGINDEX.MIRAI:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(925);//소녀5
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);//소녀5
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(929);//질문메시지
 						
@@ -485,7 +485,7 @@ public class GirlMessage : MonoBehaviour
 						nodab = true;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(925);//소녀5
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);//소녀5
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(938);//질문메시지
 						
@@ -499,7 +499,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(925);//소녀5
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);//소녀5
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(947);//질문메시지
 						
@@ -513,7 +513,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(925);//소녀5
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);//소녀5
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(956);//질문메시지
 						
@@ -527,7 +527,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(925);//소녀5
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRAI);//소녀5
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(965);//질문메시지
 						
@@ -542,11 +542,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 5:
+			case (int)CHATINGINDEX.KYOKO:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(971);//소녀6
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);//소녀6
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(975);//질문메시지
 						
@@ -560,7 +560,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(971);//소녀6
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);//소녀6
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(984);//질문메시지
 						
@@ -574,7 +574,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(971);//소녀6
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);//소녀6
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(993);//질문메시지
 						
@@ -588,7 +588,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(971);//소녀6
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);//소녀6
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1002);//질문메시지
 						
@@ -602,7 +602,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(971);//소녀6
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.KYOKO);//소녀6
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1011);//질문메시지
 						
@@ -617,11 +617,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 6:
+			case (int)CHATINGINDEX.LEENA:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(1017);//소녀7
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);//소녀7
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1021);//질문메시지
 						
@@ -637,7 +637,7 @@ public class GirlMessage : MonoBehaviour
 						nodab = true;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(1017);//소녀7
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);//소녀7
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1030);//질문메시지
 						
@@ -651,7 +651,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(1017);//소녀7
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);//소녀7
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1039);//질문메시지
 						
@@ -665,7 +665,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(1017);//소녀7
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);//소녀7
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1048);//질문메시지
 						
@@ -679,7 +679,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(1017);//소녀7
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.RINA);//소녀7
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1057);//질문메시지
 						
@@ -694,11 +694,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 7:
+			case (int)CHATINGINDEX.ARISU:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(1245);//소녀8
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);//소녀8
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1066);//질문메시지
 						
@@ -712,7 +712,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(1245);//소녀8
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);//소녀8
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1075);//질문메시지
 						
@@ -726,7 +726,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(1245);//소녀8
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);//소녀8
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1084);//질문메시지
 						
@@ -740,7 +740,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(1245);//소녀8
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);//소녀8
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1093);//질문메시지
 						
@@ -754,7 +754,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(1245);//소녀8
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIRUKU);//소녀8
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1102);//질문메시지
 						
@@ -769,11 +769,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 8:
+			case (int)CHATINGINDEX.NATSUKI:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(1108);//소녀9
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);//소녀9
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1112);//질문메시지
 						
@@ -787,7 +787,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 3;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(1108);//소녀9
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);//소녀9
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1121);//질문메시지
 						
@@ -801,7 +801,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(1108);//소녀9
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);//소녀9
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1130);//질문메시지
 						
@@ -818,7 +818,7 @@ public class GirlMessage : MonoBehaviour
 						nodab = true;	
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(1108);//소녀9
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);//소녀9
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1139);//질문메시지
 						
@@ -832,7 +832,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(1108);//소녀9
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MELODY);//소녀9
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1148);//질문메시지
 						
@@ -847,11 +847,11 @@ public class GirlMessage : MonoBehaviour
 					break;
 				}
 			break;
-			case 9:
+			case (int)CHATINGINDEX.HINA:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(1154);//소녀10
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);//소녀10
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1158);//질문메시지
 						
@@ -865,7 +865,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 1;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(1154);//소녀10
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);//소녀10
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1167);//질문메시지
 						
@@ -881,7 +881,7 @@ public class GirlMessage : MonoBehaviour
 						nodab = true;
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(1154);//소녀10
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);//소녀10
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1176);//질문메시지
 						
@@ -897,7 +897,7 @@ public class GirlMessage : MonoBehaviour
 						nodab = true;
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(1154);//소녀10
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);//소녀10
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1185);//질문메시지
 						
@@ -911,7 +911,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(1154);//소녀10
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.HINA);//소녀10
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1194);//질문메시지
 						
@@ -927,11 +927,11 @@ public class GirlMessage : MonoBehaviour
 					
 				}
 			break;
-			case 10:
+			case (int)CHATINGINDEX.MIKO:
 				switch(iQIndex)
 				{
 					case 0:
-						m_NameText.text = LanguageMgr.current.GetMsg(1200);//소녀11
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);//소녀11
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1204);//질문메시지
 						
@@ -947,7 +947,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 218;
 					break;
 					case 1:
-						m_NameText.text = LanguageMgr.current.GetMsg(1200);//소녀11
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);//소녀11
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1212);//질문메시지
 						
@@ -963,7 +963,7 @@ public class GirlMessage : MonoBehaviour
 						nodab = true;				
 					break;
 					case 2:
-						m_NameText.text = LanguageMgr.current.GetMsg(1200);//소녀11
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);//소녀11
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1221);//질문메시지
 						
@@ -978,7 +978,7 @@ public class GirlMessage : MonoBehaviour
 						
 					break;
 					case 3:
-						m_NameText.text = LanguageMgr.current.GetMsg(1200);//소녀11
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);//소녀11
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1230);//질문메시지
 						
@@ -992,7 +992,7 @@ public class GirlMessage : MonoBehaviour
 						iAnswer = 2;
 					break;
 					case 4:
-						m_NameText.text = LanguageMgr.current.GetMsg(1200);//소녀11
+						m_NameText.text = LanguageMgr.current.GetMsg((int)LGMSGIDX.MIKO);//소녀11
 						m_CharImage.sprite = CharInfoSetting.current.GetFriendSpriteAll();
 						m_Message.text = LanguageMgr.current.GetMsg(1239);//질문메시지
 						

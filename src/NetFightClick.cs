@@ -46,7 +46,7 @@ public class NetFightClick : MonoBehaviour
         PunchPool = new GameObject[5];
         for (int i = 0; i < PunchPool.Length; i++)
         {
-            PunchPool[i] = GameObject.Instantiate(PunchEffect, Vector3.zero, Quaternion.identity) as GameObject;
+            PunchPool[i] = GameObject.Instantiate(PunchEffect, Vector3.zero, Quaternion.identity);
             PunchPool[i].transform.SetParent(this.transform);
             PunchPool[i].SetActive(false);
         }
@@ -54,7 +54,7 @@ public class NetFightClick : MonoBehaviour
         PunchPool2 = new GameObject[5];
         for (int i = 0; i < PunchPool2.Length; i++)
         {
-            PunchPool2[i] = GameObject.Instantiate(PunchEffect2, Vector3.zero, Quaternion.identity) as GameObject;
+            PunchPool2[i] = GameObject.Instantiate(PunchEffect2, Vector3.zero, Quaternion.identity);
             PunchPool2[i].transform.SetParent(this.transform);
             PunchPool2[i].SetActive(false);
         }

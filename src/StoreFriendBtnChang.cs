@@ -23,7 +23,7 @@ public class StoreFriendBtnChang : MonoBehaviour
         System.Collections.Generic.List<ITEMINFO> infoList = XmlDataManager.inst().GetChar().Item;
         for (int i = 0; i < infoList.Count; ++i)
         {
-            if (infoList[i].Type == 3)
+            if (infoList[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 if (infoList[i].ItemSN == iIndex)
                 {

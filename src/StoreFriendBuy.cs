@@ -72,14 +72,14 @@ public class StoreFriendBuy : MonoBehaviour
                 {
                     // Serial 9 can be swapped straight to 10, skipping the kick list and the
                     // dress-level and SDW checks below.
-                    if (Item[i].ItemSN == 9 && iIndex == 10) // 바니 구매 
+                    if (Item[i].ItemSN == (int)CHATINGINDEX.HINA && iIndex == (int)CHATINGINDEX.MIKO) // 바니 구매 
                     {
                         // The old entry must be removed before adding serial 10 so the list never
                         // holds two GIRL entries.
                         OnEndFriendBinu();
                         ITEMINFO CItem = new ITEMINFO();
 
-                        CItem.ItemSN = 10;
+                        CItem.ItemSN = (int)CHATINGINDEX.MIKO;
                         CItem.Type = (int)ITEMTYPE.FRIEND;
 
                         XmlDataManager.inst().GetChar().Item.Add(CItem);
@@ -171,7 +171,7 @@ public class StoreFriendBuy : MonoBehaviour
                 CItem.ItemSN = Item[i].ItemSN;
 
                 XmlDataManager.inst().GetChar().GirlK.Add(CItem);
-                PlayerPrefs.SetInt("GirlEventBool", (int)0);
+                PlayerPrefs.SetInt("GirlEventBool", 0);
                 PlayerPrefs.Save();
                 // RemoveAt is safe inside the loop only because the method returns right after.
                 Item.RemoveAt(i);
@@ -198,7 +198,7 @@ public class StoreFriendBuy : MonoBehaviour
                 }
 
                 Item.RemoveAt(i);
-                PlayerPrefs.SetInt("GirlEventBool", (int)0);
+                PlayerPrefs.SetInt("GirlEventBool", 0);
                 PlayerPrefs.Save();
                 XmlDataManager.inst().GetChar().FriendTalkCnt = 0;
 
@@ -221,7 +221,7 @@ public class StoreFriendBuy : MonoBehaviour
             if (Item[i].Type == (int)ITEMTYPE.FRIEND)
             {
                 Item.RemoveAt(i);
-                PlayerPrefs.SetInt("GirlEventBool", (int)0);
+                PlayerPrefs.SetInt("GirlEventBool", 0);
                 PlayerPrefs.Save();
                 XmlDataManager.inst().GetChar().FriendTalkCnt = 0;
 

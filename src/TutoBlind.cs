@@ -20,7 +20,7 @@ public class TutoBlind : MonoBehaviour
     /// <summary>
     /// Offset scale per pixel of screen height; at 1000 px high MovePos is multiplied by 1.5.
     /// </summary>
-    float ddd = 0.0015f;
+    float fOffsetScale = 0.0015f;
 
     public void OnSelectBlind(Transform vPos, Vector3 MovePos, string MyText, bool Option = false, bool Option2 = false)
     {
@@ -28,7 +28,7 @@ public class TutoBlind : MonoBehaviour
         m_MovePos = MovePos;
         Small.SetActive(Option);
         Small2.SetActive(Option2);
-        float fValue = Screen.height * ddd;
+        float fValue = Screen.height * fOffsetScale;
         transform.position = m_Pos.position + m_MovePos * fValue;
         Talk.text = MyText;
         gameObject.SetActive(true);
@@ -38,7 +38,7 @@ public class TutoBlind : MonoBehaviour
     {
         // Position is recomputed every frame so the highlight keeps up with the target and screen
         // size.
-        float fValue = Screen.height * ddd;
+        float fValue = Screen.height * fOffsetScale;
         transform.position = m_Pos.position + m_MovePos * fValue;
 
         if (Input.anyKeyDown == true)

@@ -17,7 +17,7 @@ public class TutoBlind1 : MonoBehaviour
 
     public Tutorial3 TutoObj;
 
-    float ddd = 0.0015f;
+    float fOffsetScale = 0.0015f;
 
     public void OnSelectBlind(Transform vPos, Vector3 MovePos, string MyText, bool Option = false, bool Option2 = false)
     {
@@ -25,7 +25,7 @@ public class TutoBlind1 : MonoBehaviour
         m_MovePos = MovePos;
         Small.SetActive(Option);
         Small2.SetActive(Option2);
-        float fValue = Screen.height * ddd;
+        float fValue = Screen.height * fOffsetScale;
         transform.position = m_Pos.position + m_MovePos * fValue;
         Talk.text = MyText;
         gameObject.SetActive(true);
@@ -33,7 +33,7 @@ public class TutoBlind1 : MonoBehaviour
 
     void Update()
     {
-        float fValue = Screen.height * ddd;
+        float fValue = Screen.height * fOffsetScale;
         transform.position = m_Pos.position + m_MovePos * fValue;
 
         if (Input.anyKeyDown == true)
