@@ -472,13 +472,13 @@ public class CMainTitle : MonoBehaviour
                         break;
                     }
                     byte[] NetArray;
-                    if (RemainCount < 1020)
+                    if (RemainCount < CSaveServerNet.CHUNK_SIZE)
                     {
                         NetArray = msg.Pop_ByteArr(RemainCount);
                     }
                     else
                     {
-                        NetArray = msg.Pop_ByteArr(1020);
+                        NetArray = msg.Pop_ByteArr(CSaveServerNet.CHUNK_SIZE);
                     }
                     int CopyCount = System.Math.Min(NetArray.Length, RemainCount);
                     System.Array.Copy(NetArray, 0, FileArray, fileCount, CopyCount);

@@ -6,7 +6,7 @@ using UnityEngine;
 public class CSaveServerNet : MonoBehaviour
 {
     // 파일 조각 하나의 크기 (CMainTitle 이 받는 크기와 같다).
-    private const int CHUNK_SIZE = 1020;
+    public const int CHUNK_SIZE = 1020;
 
     // CMainTitle 이 연 연결을 같이 쓴다.
     public CNetworkManager network_manager

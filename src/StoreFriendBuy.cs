@@ -1,8 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.UI;
-
-using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
