@@ -851,7 +851,8 @@ public class SchaulMgr : MonoBehaviour
         Time.timeScale = 1.0f;
         // Only a week that spent SoBread gets its multipliers: with both toggles on,
         // OnStartPartime spends the ordinary bread.
-        if (BreadToggle[0].isOn == false && BreadToggle[1].isOn == true)
+        bool bSoBreadSpent = BreadToggle[0].isOn == false && BreadToggle[1].isOn == true;
+        if (bSoBreadSpent)
         {
             // With SoBread, money comes from GetSoGold and the stat gains gathered over the week
             // are multiplied by 10. For example, STR +2 from training 0 becomes +20.
@@ -889,7 +890,7 @@ public class SchaulMgr : MonoBehaviour
         else
         {
             int iTired = GetTiredRest();
-            if (BreadToggle[0].isOn == false && BreadToggle[1].isOn == true)
+            if (bSoBreadSpent)
             {
                 iTired = iTired * 10;
             }
